@@ -1,0 +1,3 @@
+using Siemens.Welrator.Simulation.Runtime;
+
+public partial struct IInstance{}

@@ -1,0 +1,1142 @@
+internal partial class Module1 {
+    /// <summary>
+    /// Maps a message type and a message number to an internal function identifier. Several message
+    /// types share one table. Every table ends in its own default identifier, so an unlisted number
+    /// never fails but returns that table's catch-all value, and any unlisted message type returns
+    /// 168. Example: type 9, number 35 gives 154; type 9, number 34 gives the default 156.
+    /// </summary>
+    internal static long GetIdOfFunction(byte in_MessageType, ushort in_MessageID) {
+        switch (in_MessageType) {
+        case 0:
+            switch (in_MessageID) {
+            case 0:
+                return 1L;
+            case 1:
+                return 2L;
+            case 2:
+                return 3L;
+            case 3:
+                return 4L;
+            case 4:
+                return 5L;
+            case 5:
+                return 6L;
+            case 6:
+                return 7L;
+            case 7:
+                return 8L;
+            case 8:
+                return 9L;
+            default:
+                return 10L;
+            }
+        case 1:
+        case 2:
+        case 8:
+        case 9:
+            switch (in_MessageID) {
+            case 0:
+                return 120L;
+            case 1:
+                return 121L;
+            case 2:
+                return 122L;
+            case 3:
+                return 123L;
+            case 4:
+                return 124L;
+            case 5:
+                return 125L;
+            case 6:
+                return 126L;
+            case 7:
+                return 127L;
+            case 8:
+                return 128L;
+            case 9:
+                return 129L;
+            case 10:
+                return 130L;
+            case 11:
+                return 131L;
+            case 12:
+                return 132L;
+            case 13:
+                return 133L;
+            case 14:
+                return 134L;
+            case 15:
+                return 135L;
+            case 16:
+                return 136L;
+            case 17:
+                return 137L;
+            case 18:
+                return 138L;
+            case 19:
+                return 139L;
+            case 20:
+                return 140L;
+            case 21:
+                return 141L;
+            case 22:
+                return 142L;
+            case 23:
+                return 143L;
+            case 24:
+                return 144L;
+            case 25:
+                return 145L;
+            case 26:
+                return 146L;
+            case 27:
+                return 147L;
+            case 28:
+                return 148L;
+            case 29:
+                return 149L;
+            case 30:
+                return 150L;
+            case 31:
+                return 151L;
+            case 32:
+                return 152L;
+            case 33:
+                return 153L;
+            // Numbers 34 and 36 are not listed and fall through to 156, while 35 and 37 take the
+            // next two identifiers in sequence.
+            case 35:
+                return 154L;
+            case 37:
+                return 155L;
+            default:
+                return 156L;
+            }
+        case 3:
+        case 4:
+        case 10:
+        case 11:
+            switch (in_MessageID) {
+            // Identifiers in this table do not follow the message numbers. 0 and 1 map to 26 and
+            // 27 while 2 starts at 11, and several pairs are crossed (20 to 37, 25 to 36, 26 to
+            // 35). Each pair must be kept exactly as written, because no offset rebuilds them.
+            case 0:
+                return 26L;
+            case 1:
+                return 27L;
+            case 2:
+                return 11L;
+            case 3:
+                return 12L;
+            case 4:
+                return 13L;
+            case 5:
+                return 14L;
+            case 6:
+                return 15L;
+            case 7:
+                return 16L;
+            case 8:
+                return 17L;
+            case 9:
+                return 18L;
+            case 10:
+                return 19L;
+            case 11:
+                return 20L;
+            case 12:
+                return 21L;
+            case 13:
+                return 22L;
+            case 14:
+                return 23L;
+            case 15:
+                return 24L;
+            case 16:
+                return 25L;
+            case 17:
+                return 28L;
+            case 18:
+                return 29L;
+            case 19:
+                return 30L;
+            case 20:
+                return 37L;
+            case 21:
+                return 31L;
+            case 22:
+                return 32L;
+            case 23:
+                return 33L;
+            case 24:
+                return 34L;
+            case 25:
+                return 36L;
+            case 26:
+                return 35L;
+            case 27:
+                return 38L;
+            case 28:
+                return 39L;
+            case 29:
+                return 40L;
+            case 30:
+                return 41L;
+            case 31:
+                return 42L;
+            case 32:
+                return 43L;
+            case 33:
+                return 44L;
+            case 34:
+                return 45L;
+            case 35:
+                return 46L;
+            case 36:
+                return 47L;
+            case 37:
+                return 48L;
+            case 38:
+                return 49L;
+            case 39:
+                return 50L;
+            case 40:
+                return 51L;
+            case 41:
+                return 52L;
+            case 42:
+                return 53L;
+            case 43:
+                return 54L;
+            case 44:
+                return 55L;
+            case 45:
+                return 56L;
+            case 46:
+                return 57L;
+            case 47:
+                return 58L;
+            case 48:
+                return 59L;
+            case 49:
+                return 60L;
+            case 50:
+                return 61L;
+            case 51:
+                return 62L;
+            case 52:
+                return 63L;
+            // Numbers 53 to 58 take 69 to 74, with 56 and 57 out of order, before 59 to 63 take 64
+            // to 68.
+            case 53:
+                return 69L;
+            case 54:
+                return 70L;
+            case 55:
+                return 71L;
+            case 56:
+                return 74L;
+            case 57:
+                return 72L;
+            case 58:
+                return 73L;
+            case 59:
+                return 64L;
+            case 60:
+                return 65L;
+            case 61:
+                return 66L;
+            case 62:
+                return 67L;
+            case 63:
+                return 68L;
+            case 65:
+                return 75L;
+            case 66:
+                return 76L;
+            case 67:
+                return 77L;
+            case 68:
+                return 78L;
+            case 69:
+                return 79L;
+            case 70:
+                return 80L;
+            // 71 and 72 map to 82 and 81, crossed.
+            case 71:
+                return 82L;
+            case 72:
+                return 81L;
+            case 73:
+                return 83L;
+            case 74:
+                return 84L;
+            case 75:
+                return 85L;
+            case 76:
+                return 86L;
+            case 77:
+                return 87L;
+            case 79:
+                return 88L;
+            case 81:
+                return 89L;
+            case 83:
+                return 90L;
+            case 84:
+                return 91L;
+            case 85:
+                return 92L;
+            case 86:
+                return 93L;
+            case 87:
+                return 94L;
+            case 88:
+                return 95L;
+            case 89:
+                return 96L;
+            case 90:
+                return 97L;
+            case 91:
+                return 98L;
+            case 93:
+                return 99L;
+            case 94:
+                return 100L;
+            case 96:
+                return 101L;
+            // The gaps at 64, 78, 80, 82, 92 and 95, and every number above 96, all return 102.
+            default:
+                return 102L;
+            }
+        case 5:
+        case 6:
+        case 7:
+        case 12:
+        case 13:
+        case 14:
+            switch (in_MessageID) {
+            case 0:
+                return 103L;
+            case 1:
+                return 104L;
+            case 2:
+                return 105L;
+            case 3:
+                return 106L;
+            case 4:
+                return 107L;
+            case 5:
+                return 108L;
+            case 6:
+                return 109L;
+            case 7:
+                return 110L;
+            case 9:
+                return 111L;
+            case 10:
+                return 112L;
+            case 11:
+                return 113L;
+            case 12:
+                return 114L;
+            case 13:
+                return 115L;
+            case 14:
+                return 116L;
+            case 15:
+                return 117L;
+            case 16:
+                return 118L;
+            // Number 8 is absent, so it falls through to 119 together with every number above 16.
+            default:
+                return 119L;
+            }
+        // Only numbers 0 to 2 are distinct here; any other value, however large, yields 167.
+        case 15:
+        case 16:
+            int s = in_MessageID;
+            switch (s) {
+            case 0:
+                return 164L;
+            case 1:
+                return 165L;
+            default:
+                if (s == 2) {
+                    return 166L;
+                } else {
+                    return 167L;
+                }
+            }
+        case 17:
+        case 18:
+        case 19:
+        case 20:
+            switch (in_MessageID) {
+            case 0:
+                return 157L;
+            case 1:
+                return 158L;
+            case 2:
+                return 159L;
+            case 3:
+                return 160L;
+            case 5:
+                return 161L;
+            case 7:
+                return 162L;
+            // Numbers 4 and 6, and everything from 8 up, give 163.
+            default:
+                return 163L;
+            }
+        default:
+            return 168L;
+        }
+    }
+    /// <summary>
+    /// Checks only the two counts. A cchDest of zero or above cchMax yields a negative error code;
+    /// anything else yields zero. pszDest is never read, so a null destination passes this check.
+    /// </summary>
+    internal static unsafe int hck(char* pszDest, ulong cchDest, ulong cchMax) {
+        int result;
+        if (cchDest == 0ul || cchDest > cchMax) {
+            result = -2147024809;
+        } else {
+            result = 0;
+        }
+        return result;
+    }
+    internal static ulong hcm(ulong _Count) {
+        return _Count;
+    }
+    /// <summary>
+    /// The synchronizer is passed to kxb as its CAPIFunctionSynchronizer base pointer; hdd does the
+    /// same for CRemoveInterfaceSynchronizer.
+    /// </summary>
+    internal static unsafe void hcx(
+        CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
+        kxb((CAPIFunctionSynchronizer*)s);
+    }
+    internal static unsafe void hdd(CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
+        kxb((CAPIFunctionSynchronizer*)s);
+    }
+    /// <summary>
+    /// Hands s to kxa as the base type and returns the same pointer so the call can be chained.
+    /// </summary>
+    internal static unsafe CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* hdf(
+        CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
+        kxa((CAPIFunctionSynchronizer*)s);
+        return s;
+    }
+    internal static unsafe CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* hdg(
+        CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
+        kxa((CAPIFunctionSynchronizer*)s);
+        return s;
+    }
+    /// <summary>
+    /// Runs kxk on s first, then frees s only when bit 0 of A_0 is set; other bits are ignored. The
+    /// return value is always the incoming s, so after a delete it may only be compared, never
+    /// dereferenced.
+    /// </summary>
+    internal static unsafe void* hdi(CRemoteInstanceController* s, uint A_0) {
+        kxk(s);
+        if ((A_0 & 1) != 0u) {
+            delete(s);
+        }
+        return s;
+    }
+    /// <summary>
+    /// Has the same preconditions as hdp: out_InstanceInterface must be non-null and must point to
+    /// a zero slot, or e_InvalidParameter is returned and hem is never called. in_Name is passed on
+    /// unchecked.
+    /// </summary>
+    internal static unsafe ERuntimeErrorCode hdj(CRemoteRunTimeManagerController* s,
+        char* in_Name, IInstance** out_InstanceInterface) {
+        ERuntimeErrorCode result;
+        if (out_InstanceInterface == null) {
+            result = ERuntimeErrorCode.e_InvalidParameter;
+        } else {
+            // The slot is read as a 64-bit value, so an interface pointer already stored there is
+            // refused rather than overwritten.
+            if (*(long*)out_InstanceInterface != 0) {
+                result = ERuntimeErrorCode.e_InvalidParameter;
+            } else {
+                result = hem(s, -1, in_Name, out_InstanceInterface);
+            }
+        }
+        return result;
+    }
+    /// <summary>
+    /// Returns e_InvalidParameter without calling hel if out_InstanceInterface is null or its
+    /// target slot is not already zero. In that case nothing is loaded and the slot is left
+    /// untouched.
+    /// </summary>
+    internal static unsafe ERuntimeErrorCode hdp(CRemoteRunTimeManagerController* s,
+        char* in_VplcDll, char* in_InstanceName, IInstance** out_InstanceInterface) {
+        ERuntimeErrorCode result;
+        if (out_InstanceInterface == null) {
+            result = ERuntimeErrorCode.e_InvalidParameter;
+        } else {
+            if (*(long*)out_InstanceInterface != 0) {
+                result = ERuntimeErrorCode.e_InvalidParameter;
+            } else {
+                // hel takes the instance name before the DLL path, which is the reverse of this
+                // method's parameter order. The CPU type is fixed to e_CPU1500 here and is not
+                // taken from the caller.
+                result = hel(s, in_InstanceName, in_VplcDll, ECPUType.e_CPU1500, out_InstanceInterface);
+            }
+        }
+        return result;
+    }
+    internal static unsafe void heb(CRemoteRunTimeManagerController* s) {
+        hds(s, 0L);
+    }
+    /// <summary>
+    /// Returns true when hep returns zero or more; any negative result reads as false.
+    /// </summary>
+    internal static unsafe bool heo(CRemoteRunTimeManagerController* s, sbyte in_ID) {
+        int result;
+        if (hep(s, in_ID) < 0) {
+            result = 0;
+        } else {
+            result = 1;
+        }
+        return (byte)result != 0;
+    }
+    /// <summary>
+    /// in_Index is ignored and nothing changes.
+    /// </summary>
+    internal static unsafe void heq(CRemoteRunTimeManagerController* s, int in_Index) {
+        return;
+    }
+    /// <summary>
+    /// Returns the address of slot _Pos in the pointer array whose begin pointer is the first 8
+    /// bytes of s. The result is begin + _Pos * 8, with no bounds check. Example: _Pos 3 gives
+    /// begin + 24.
+    /// </summary>
+    internal static unsafe CRemoteRunTimeManagerInterface** hes(std.lp* s, ulong _Pos) {
+        return (CRemoteRunTimeManagerInterface**)((long)(_Pos * 8ul) + *(long*)s);
+    }
+    /// <summary>
+    /// Copies the container's begin pointer into t as an iterator, and returns t so the call can be
+    /// chained.
+    /// </summary>
+    internal static unsafe std.lo* heu(std.lp* s, std.lo* t) {
+        *(long*)t = *(long*)s;
+        return t;
+    }
+    internal static unsafe void hex(std.lp* s, CRemoteRunTimeManagerInterface** _Val) {
+        hey(s, _Val);
+    }
+    internal static unsafe void hfa(std.lp* s) {
+        hgd(s);
+    }
+    internal static unsafe CRemoteInstanceController** hfd(std.lr* s, ulong _Pos) {
+        return (CRemoteInstanceController**)((long)(_Pos * 8ul) + *(long*)s);
+    }
+    internal static unsafe std.lq* hff(std.lr* s, std.lq* t) {
+        *(long*)t = *(long*)s;
+        return t;
+    }
+    internal static unsafe void hfi(std.lr* s, CRemoteInstanceController** _Val) {
+        hfj(s, _Val);
+    }
+    internal static unsafe void hfl(std.lr* s) {
+        hgp(s);
+    }
+    /// <summary>
+    /// _Pos is added unscaled here, so each SOnConnectionLostParameter is addressed one byte apart.
+    /// This matches hju allocating _Count bytes and hko returning the raw byte difference. Example:
+    /// _Pos 5 gives begin + 5.
+    /// </summary>
+    internal static unsafe SOnConnectionLostParameter* hfn(std.ls* s, ulong _Pos) {
+        return (SOnConnectionLostParameter*)(*(long*)s + (long)_Pos);
+    }
+    internal static unsafe void hfp(std.ls* s, SOnConnectionLostParameter* _Val) {
+        hfq(s, _Val);
+    }
+    internal static unsafe void hfs(std.ls* s) {
+        hgx(s);
+    }
+    /// <summary>
+    /// Moves the stored pointer by _Off slots of 8 bytes each; a negative _Off moves it back.
+    /// Example: _Off -2 subtracts 16.
+    /// </summary>
+    internal static unsafe std.lo* hfu(std.lo* s, long _Off) {
+        *(long*)s = *(long*)s + _Off * 8;
+        return s;
+    }
+    /// <summary>
+    /// _Pvector is ignored; the iterator holds only the raw pointer.
+    /// </summary>
+    internal static unsafe std.lo* hfv(std.lo* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
+        *(long*)s = (long)_Parg;
+        return s;
+    }
+    /// <summary>
+    /// These casts keep the same address: the first 8 bytes of s are read as the pointer to the
+    /// first slot.
+    /// </summary>
+    internal static unsafe CRemoteRunTimeManagerInterface*** hfx(std.lt* s) {
+        return (CRemoteRunTimeManagerInterface***)s;
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface*** mvk(std.lt* s) {
+        return (CRemoteRunTimeManagerInterface***)s;
+    }
+    internal static unsafe std.lu* hfy(std.lt* s) {
+        return (std.lu*)s;
+    }
+    internal static unsafe std.lv* hfz(std.lt* s) {
+        return (std.lv*)s;
+    }
+    internal static unsafe void hga(std.lt* s) {
+        return;
+    }
+    /// <summary>
+    /// Takes a range but does nothing with it. The slots hold plain pointers, so dropping them
+    /// needs no per-element work.
+    /// </summary>
+    internal static unsafe void hgc(std.lp* s, CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1) {
+        return;
+    }
+    internal static unsafe void hge(std.lp* s,
+        CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last) {
+        return;
+    }
+    internal static unsafe std.lq* hgg(std.lq* s, long _Off) {
+        *(long*)s = *(long*)s + _Off * 8;
+        return s;
+    }
+    internal static unsafe std.lq* hgh(std.lq* s,
+        CRemoteInstanceController** _Parg, std._Container_base0* _Pvector) {
+        *(long*)s = (long)_Parg;
+        return s;
+    }
+    internal static unsafe CRemoteInstanceController*** hgj(std.lw* s) {
+        return (CRemoteInstanceController***)s;
+    }
+    internal static unsafe CRemoteInstanceController*** mvo(std.lw* s) {
+        return (CRemoteInstanceController***)s;
+    }
+    internal static unsafe std.lx* hgk(std.lw* s) {
+        return (std.lx*)s;
+    }
+    internal static unsafe std.ly* hgl(std.lw* s) {
+        return (std.ly*)s;
+    }
+    internal static unsafe void hgm(std.lw* s) {
+        return;
+    }
+    internal static unsafe void hgo(std.lr* s, CRemoteInstanceController** A_0, CRemoteInstanceController** A_1) {
+        return;
+    }
+    internal static unsafe void hgq(std.lr* s,
+        CRemoteInstanceController** _First, CRemoteInstanceController** _Last) {
+        return;
+    }
+    internal static unsafe SOnConnectionLostParameter** hgt(std.lz* s) {
+        return (SOnConnectionLostParameter**)s;
+    }
+    internal static unsafe SOnConnectionLostParameter** mvs(std.lz* s) {
+        return (SOnConnectionLostParameter**)s;
+    }
+    internal static unsafe std.ma* hgu(std.lz* s) {
+        return (std.ma*)s;
+    }
+    internal static unsafe void hgw(std.ls* s, SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1) {
+        return;
+    }
+    internal static unsafe std.lu* hgz(std.mb* s) {
+        return (std.lu*)s;
+    }
+    internal static unsafe std.lv* hha(std.mb* s) {
+        return (std.lv*)s;
+    }
+    internal static unsafe std.lm* hhb(std.lm* s, long _Off) {
+        *(long*)s = *(long*)s + _Off * 8;
+        return s;
+    }
+    internal static unsafe std.lm* hhc(std.lm* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
+        *(long*)s = (long)_Parg;
+        return s;
+    }
+    internal static unsafe std.lu* mvl(std.lt* s) {
+        return (std.lu*)s;
+    }
+    internal static unsafe std.lx* hhg(std.mc* s) {
+        return (std.lx*)s;
+    }
+    internal static unsafe std.ly* hhh(std.mc* s) {
+        return (std.ly*)s;
+    }
+    internal static unsafe std.ln* hhi(std.ln* s, long _Off) {
+        *(long*)s = *(long*)s + _Off * 8;
+        return s;
+    }
+    internal static unsafe std.ln* hhj(std.ln* s, CRemoteInstanceController** _Parg, std._Container_base0* _Pvector) {
+        *(long*)s = (long)_Parg;
+        return s;
+    }
+    internal static unsafe std.lx* mvp(std.lw* s) {
+        return (std.lx*)s;
+    }
+    internal static unsafe std.ma* hhn(std.md* s) {
+        return (std.ma*)s;
+    }
+    internal static unsafe std.me* hhp(std.lz* s) {
+        return (std.me*)s;
+    }
+    internal static unsafe std.me* mwc(std.lz* s) {
+        return (std.me*)s;
+    }
+    internal static unsafe void hhq(std.lz* s) {
+        return;
+    }
+    internal static unsafe void hhr(std.ls* s,
+        SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last) {
+        return;
+    }
+    internal static unsafe std.lu* mvu(std.mb* s) {
+        return (std.lu*)s;
+    }
+    internal static unsafe void hhu(std.lm* s, long _Off) {
+        return;
+    }
+    internal static unsafe std.lx* mvx(std.mc* s) {
+        return (std.lx*)s;
+    }
+    internal static unsafe void hhv(std.ln* s, long _Off) {
+        return;
+    }
+    internal static unsafe std.me* hhw(std.md* s) {
+        return (std.me*)s;
+    }
+    internal static unsafe std.me* mwd(std.md* s) {
+        return (std.me*)s;
+    }
+    internal static unsafe std.lu* hhx(std.lu* _Val) {
+        return _Val;
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface** hhz(CRemoteRunTimeManagerInterface** _Ptr) {
+        return _Ptr;
+    }
+    internal static unsafe void hia(std.lv* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr) {
+        return;
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface** hib(CRemoteRunTimeManagerInterface** _Arg) {
+        return _Arg;
+    }
+    /// <summary>
+    /// Copies the 8-byte pointer value from s into slot _Ptr; the allocator argument is not used.
+    /// </summary>
+    internal static unsafe void hic(std.lv* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr, CRemoteRunTimeManagerInterface** s) {
+        *(long*)_Ptr = *(long*)s;
+    }
+    internal static unsafe std.lx* hie(std.lx* _Val) {
+        return _Val;
+    }
+    internal static unsafe CRemoteInstanceController** hig(CRemoteInstanceController** _Ptr) {
+        return _Ptr;
+    }
+    internal static unsafe void hih(std.ly* __unnamed000, CRemoteInstanceController** _Ptr) {
+        return;
+    }
+    internal static unsafe CRemoteInstanceController** hii(CRemoteInstanceController** _Arg) {
+        return _Arg;
+    }
+    internal static unsafe void hij(std.ly* __unnamed000, CRemoteInstanceController** _Ptr, CRemoteInstanceController** s) {
+        *(long*)_Ptr = *(long*)s;
+    }
+    internal static unsafe SOnConnectionLostParameter* hil(SOnConnectionLostParameter* _Arg) {
+        return _Arg;
+    }
+    internal static unsafe SOnConnectionLostParameter* him(SOnConnectionLostParameter* _Ptr) {
+        return _Ptr;
+    }
+    internal static unsafe void hiq(CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, std.lv* _Al) {
+        return;
+    }
+    internal static unsafe void his(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, std.ly* _Al) {
+        return;
+    }
+    internal static unsafe void hiu(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, std.ma* _Al) {
+        return;
+    }
+    /// <summary>
+    /// hiz and hja make the same hkj call with s viewed as its allocator; hiz drops the result,
+    /// while hja returns it.
+    /// </summary>
+    internal static unsafe void hiz(std.lp* s,
+        CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest) {
+        hkj(_First, _Last, _Dest, (std.lv*)s);
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface** hja(std.lp* s,
+        CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest) {
+        return hkj(_First, _Last, _Dest, (std.lv*)s);
+    }
+    /// <summary>
+    /// 2305843009213693951 is 2^61 - 1, the largest count whose size at 8 bytes per slot still fits
+    /// in 64 bits. hjc treats anything above it as an overflow.
+    /// </summary>
+    internal static unsafe ulong hjb(std.lp* s) {
+        return 2305843009213693951ul;
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface** hjc(std.lv* s, ulong _Count) {
+        ulong s_1 = _Count * 8ul;
+        void* result;
+        if (2305843009213693951ul < _Count) {
+            s_1 = ~0ul;
+            result = hai(s_1);
+        } else if (s_1 >= 4096ul) {
+            result = hai(s_1);
+        } else if (s_1 != 0ul) {
+            result = @new(s_1);
+        } else {
+            result = null;
+        }
+        return (CRemoteRunTimeManagerInterface**)result;
+    }
+    internal static unsafe std.lv* hjd(std.lv* s) {
+        return s;
+    }
+    internal static unsafe void hji(std.lr* s,
+        CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest) {
+        hkl(_First, _Last, _Dest, (std.ly*)s);
+    }
+    internal static unsafe CRemoteInstanceController** hjj(std.lr* s,
+        CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest) {
+        return hkl(_First, _Last, _Dest, (std.ly*)s);
+    }
+    internal static unsafe ulong hjk(std.lr* s) {
+        return 2305843009213693951ul;
+    }
+    /// <summary>
+    /// Uses the same size rules and thresholds as hjc, for CRemoteInstanceController* slots.
+    /// </summary>
+    internal static unsafe CRemoteInstanceController** hjl(std.ly* s, ulong _Count) {
+        ulong s_1 = _Count * 8ul;
+        void* result;
+        if (2305843009213693951ul < _Count) {
+            s_1 = ~0ul;
+            result = hai(s_1);
+        } else if (s_1 >= 4096ul) {
+            result = hai(s_1);
+        } else if (s_1 != 0ul) {
+            result = @new(s_1);
+        } else {
+            result = null;
+        }
+        return (CRemoteInstanceController**)result;
+    }
+    internal static unsafe std.ly* hjm(std.ly* s) {
+        return s;
+    }
+    internal static unsafe void hjr(std.ls* s,
+        SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest) {
+        hkn(_First, _Last, _Dest, (std.ma*)s);
+    }
+    internal static unsafe SOnConnectionLostParameter* hjs(std.ls* s,
+        SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest) {
+        return hkn(_First, _Last, _Dest, (std.ma*)s);
+    }
+    /// <summary>
+    /// This list is sized in single bytes, so its limit is the largest signed 64-bit value and is
+    /// not divided by an element size.
+    /// </summary>
+    internal static unsafe ulong hjt(std.ls* s) {
+        return 9223372036854775807ul;
+    }
+    internal static unsafe SOnConnectionLostParameter* hju(std.ma* s, ulong _Count) {
+        void* result;
+        if (_Count != 0ul) {
+            if (_Count >= 4096ul) {
+                result = hai(_Count);
+            } else {
+                result = @new(_Count);
+            }
+        } else {
+            result = null;
+        }
+        return (SOnConnectionLostParameter*)result;
+    }
+    internal static unsafe std.ma* hjv(std.ma* s) {
+        return s;
+    }
+    internal static unsafe ulong hjw(std.lv* A_0) {
+        return 2305843009213693951ul;
+    }
+    internal static unsafe std.lv* mvm(std.lt* s) {
+        return (std.lv*)s;
+    }
+    /// <summary>
+    /// The std.ig argument only selects this overload and is never read.
+    /// </summary>
+    internal static unsafe void hjx(std.lp* s,
+        CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest,
+        std.ig u) {
+        hkj(_First, _Last, _Dest, (std.lv*)s);
+    }
+    internal static unsafe ulong hjy(std.ly* A_0) {
+        return 2305843009213693951ul;
+    }
+    internal static unsafe std.ly* mvq(std.lw* s) {
+        return (std.ly*)s;
+    }
+    internal static unsafe void hjz(std.lr* s,
+        CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest,
+        std.ig u) {
+        hkl(_First, _Last, _Dest, (std.ly*)s);
+    }
+    /// <summary>
+    /// This limit is the full unsigned range, wider than hjt's signed maximum for the same element
+    /// type.
+    /// </summary>
+    internal static unsafe ulong hka(std.ma* A_0) {
+        return ~0ul;
+    }
+    internal static unsafe std.ma* mvt(std.lz* s) {
+        return (std.ma*)s;
+    }
+    internal static unsafe void hkb(std.ls* s,
+        SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest,
+        std.ig u) {
+        hkn(_First, _Last, _Dest, (std.ma*)s);
+    }
+    internal static unsafe std.lv* mvv(std.mb* s) {
+        return (std.lv*)s;
+    }
+    internal static unsafe std.ly* mvy(std.mc* s) {
+        return (std.ly*)s;
+    }
+    internal static unsafe std.ma* mwa(std.md* s) {
+        return (std.ma*)s;
+    }
+    internal static unsafe void hkg(
+        CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1, std.lv* A_2, std.ig A_3) {
+        return;
+    }
+    internal static unsafe void hkh(CRemoteInstanceController** A_0, CRemoteInstanceController** A_1, std.ly* A_2, std.ig A_3) {
+        return;
+    }
+    internal static unsafe void hki(SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1, std.ma* A_2, std.ig A_3) {
+        return;
+    }
+    /// <summary>
+    /// Returns the distance in elements: the byte difference of the two stored pointers shifted
+    /// right by 3, which divides by 8. Example: pointers 40 bytes apart give 5. The shift is
+    /// arithmetic, so a _Last before _First gives a negative count.
+    /// </summary>
+    internal static unsafe long hkk(CRemoteRunTimeManagerInterface*** _First, CRemoteRunTimeManagerInterface*** _Last) {
+        return *(long*)_Last - *(long*)_First >> 3;
+    }
+    internal static unsafe long hkm(CRemoteInstanceController*** _First, CRemoteInstanceController*** _Last) {
+        return *(long*)_Last - *(long*)_First >> 3;
+    }
+    /// <summary>
+    /// There is no shift here, since these elements are addressed one byte apart.
+    /// </summary>
+    internal static unsafe long hko(SOnConnectionLostParameter** _First, SOnConnectionLostParameter** _Last) {
+        return *(long*)_Last - *(long*)_First;
+    }
+    internal static unsafe CRemoteRunTimeManagerInterface** hkr(CRemoteRunTimeManagerInterface** _Ptr) {
+        return _Ptr;
+    }
+    /// <summary>
+    /// The count s is ignored, and _Src is returned unchanged.
+    /// </summary>
+    internal static unsafe CRemoteRunTimeManagerInterface** hks(CRemoteRunTimeManagerInterface** _Src, long s) {
+        return _Src;
+    }
+    /// <summary>
+    /// Stores the raw pointer _UIt into the iterator *_It.
+    /// </summary>
+    internal static unsafe void hku(CRemoteRunTimeManagerInterface*** _It, CRemoteRunTimeManagerInterface** _UIt) {
+        *(long*)_It = (long)_UIt;
+    }
+    internal static unsafe CRemoteInstanceController** hkv(CRemoteInstanceController** _Ptr) {
+        return _Ptr;
+    }
+    internal static unsafe CRemoteInstanceController** hkw(CRemoteInstanceController** _Src, long s) {
+        return _Src;
+    }
+    internal static unsafe void hky(CRemoteInstanceController*** _It, CRemoteInstanceController** _UIt) {
+        *(long*)_It = (long)_UIt;
+    }
+    internal static unsafe SOnConnectionLostParameter* hkz(SOnConnectionLostParameter* _Ptr) {
+        return _Ptr;
+    }
+    internal static unsafe SOnConnectionLostParameter* hla(SOnConnectionLostParameter* _Src, long s) {
+        return _Src;
+    }
+    internal static unsafe void hld(SOnConnectionLostParameter** _It, SOnConnectionLostParameter* _UIt) {
+        *(long*)_It = (long)_UIt;
+    }
+    internal static unsafe CLocalInstanceController** hln(std.ni* s, ulong _Pos) {
+        return (CLocalInstanceController**)((long)(_Pos * 8ul) + *(long*)s);
+    }
+    internal static unsafe std.nh* hlp(std.ni* s, std.nh* t) {
+        *(long*)t = *(long*)s;
+        return t;
+    }
+    internal static unsafe void hls(std.ni* s, CLocalInstanceController** _Val) {
+        hlt(s, _Val);
+    }
+    internal static unsafe void hlv(std.ni* s) {
+        hnp(s);
+    }
+    /// <summary>
+    /// Elements are 48 bytes apart, so _Pos 2 gives begin + 96. There is no bounds check.
+    /// </summary>
+    internal static unsafe SOnAutodiscoverParameter* hlx(std.nk* s, ulong _Pos) {
+        return (SOnAutodiscoverParameter*)((long)(_Pos * 48ul) + *(long*)s);
+    }
+    internal static unsafe void hlz(std.nk* s, SOnAutodiscoverParameter* _Val) {
+        hma(s, _Val);
+    }
+    internal static unsafe void hmc(std.nk* s) {
+        hnx(s);
+    }
+    internal static unsafe SOnRemoteScanParameter* hme(std.nl* s, ulong _Pos) {
+        return (SOnRemoteScanParameter*)((long)(_Pos * 48ul) + *(long*)s);
+    }
+    internal static unsafe void hmg(std.nl* s, SOnRemoteScanParameter* _Val) {
+        hmh(s, _Val);
+    }
+    internal static unsafe void hmj(std.nl* s) {
+        hoe(s);
+    }
+    /// <summary>
+    /// Uses a 16-byte stride, so _Pos 3 gives begin + 48.
+    /// </summary>
+    internal static unsafe SOnStartProcessingParameter* hml(std.nm* s, ulong _Pos) {
+        return (SOnStartProcessingParameter*)((long)(_Pos * 16ul) + *(long*)s);
+    }
+    internal static unsafe void hmn(std.nm* s, SOnStartProcessingParameter* _Val) {
+        hmo(s, _Val);
+    }
+    internal static unsafe void hmq(std.nm* s) {
+        hol(s);
+    }
+    /// <summary>
+    /// As with hfn, _Pos is added unscaled, one byte per SOnRunTimeManagerLostParameter.
+    /// </summary>
+    internal static unsafe SOnRunTimeManagerLostParameter* hms(std.nn* s, ulong _Pos) {
+        return (SOnRunTimeManagerLostParameter*)(*(long*)s + (long)_Pos);
+    }
+    internal static unsafe void hmu(std.nn* s, SOnRunTimeManagerLostParameter* _Val) {
+        hmv(s, _Val);
+    }
+    internal static unsafe void hmx(std.nn* s) {
+        hos(s);
+    }
+    internal static unsafe SOnRuntimeConfigurationChangedParameter* hmz(std.no* s, ulong _Pos) {
+        return (SOnRuntimeConfigurationChangedParameter*)((long)(_Pos * 16ul) + *(long*)s);
+    }
+    internal static unsafe void hnb(std.no* s, SOnRuntimeConfigurationChangedParameter* _Val) {
+        hnc(s, _Val);
+    }
+    internal static unsafe void hne(std.no* s) {
+        hoz(s);
+    }
+    internal static unsafe std.nh* hng(std.nh* s, long _Off) {
+        *(long*)s = *(long*)s + _Off * 8;
+        return s;
+    }
+    internal static unsafe std.nh* hnh(std.nh* s,
+        CLocalInstanceController** _Parg, std._Container_base0* _Pvector) {
+        *(long*)s = (long)_Parg;
+        return s;
+    }
+    internal static unsafe CLocalInstanceController*** hnj(std.np* s) {
+        return (CLocalInstanceController***)s;
+    }
+    internal static unsafe CLocalInstanceController*** mwf(std.np* s) {
+        return (CLocalInstanceController***)s;
+    }
+    internal static unsafe std.nq* hnk(std.np* s) {
+        return (std.nq*)s;
+    }
+    internal static unsafe std.nr* hnl(std.np* s) {
+        return (std.nr*)s;
+    }
+    internal static unsafe void hnm(std.np* s) {
+        return;
+    }
+    internal static unsafe void hno(std.ni* s, CLocalInstanceController** A_0, CLocalInstanceController** A_1) {
+        return;
+    }
+    internal static unsafe void hnq(std.ni* s,
+        CLocalInstanceController** _First, CLocalInstanceController** _Last) {
+        return;
+    }
+    internal static unsafe SOnAutodiscoverParameter** hnt(std.ns* s) {
+        return (SOnAutodiscoverParameter**)s;
+    }
+    internal static unsafe SOnAutodiscoverParameter** mwj(std.ns* s) {
+        return (SOnAutodiscoverParameter**)s;
+    }
+    internal static unsafe std.nt* hnu(std.ns* s) {
+        return (std.nt*)s;
+    }
+    internal static unsafe void hnw(
+        std.nk* s, SOnAutodiscoverParameter* A_0, SOnAutodiscoverParameter* A_1) {
+        return;
+    }
+    internal static unsafe SOnRemoteScanParameter** hoa(std.nu* s) {
+        return (SOnRemoteScanParameter**)s;
+    }
+    internal static unsafe SOnRemoteScanParameter** mwm(std.nu* s) {
+        return (SOnRemoteScanParameter**)s;
+    }
+    internal static unsafe std.nv* hob(std.nu* s) {
+        return (std.nv*)s;
+    }
+    internal static unsafe void hod(std.nl* s, SOnRemoteScanParameter* A_0, SOnRemoteScanParameter* A_1) {
+        return;
+    }
+    internal static unsafe SOnStartProcessingParameter** hoh(std.nw* s) {
+        return (SOnStartProcessingParameter**)s;
+    }
+    internal static unsafe SOnStartProcessingParameter** mwp(std.nw* s) {
+        return (SOnStartProcessingParameter**)s;
+    }
+    internal static unsafe std.nx* hoi(std.nw* s) {
+        return (std.nx*)s;
+    }
+    internal static unsafe void hok(
+        std.nm* s, SOnStartProcessingParameter* A_0, SOnStartProcessingParameter* A_1) {
+        return;
+    }
+    internal static unsafe SOnRunTimeManagerLostParameter** hoo(std.ny* s) {
+        return (SOnRunTimeManagerLostParameter**)s;
+    }
+    internal static unsafe SOnRunTimeManagerLostParameter** mws(std.ny* s) {
+        return (SOnRunTimeManagerLostParameter**)s;
+    }
+    internal static unsafe std.nz* hop(std.ny* s) {
+        return (std.nz*)s;
+    }
+    internal static unsafe void hor(std.nn* s,
+        SOnRunTimeManagerLostParameter* A_0, SOnRunTimeManagerLostParameter* A_1) {
+        return;
+    }
+    internal static unsafe SOnRuntimeConfigurationChangedParameter** hov(std.oa* s) {
+        return (SOnRuntimeConfigurationChangedParameter**)s;
+    }
+    internal static unsafe SOnRuntimeConfigurationChangedParameter** mwv(std.oa* s) {
+        return (SOnRuntimeConfigurationChangedParameter**)s;
+    }
+    internal static unsafe std.ob* how(std.oa* s) {
+        return (std.ob*)s;
+    }
+    internal static unsafe void hoy(std.no* s,
+        SOnRuntimeConfigurationChangedParameter* A_0, SOnRuntimeConfigurationChangedParameter* A_1) {
+        return;
+    }
+    internal static unsafe std.nq* hpb(std.oc* s) {
+        return (std.nq*)s;
+    }
+    internal static unsafe std.nr* hpc(std.oc* s) {
+        return (std.nr*)s;
+    }
+}

@@ -1,0 +1,5 @@
+partial class  NativeArrays
+{
+	public partial struct WidePathBuffer{}
+	public partial struct AnsiPathBuffer{}
+}

@@ -1,0 +1,34 @@
+using System;
+using Siemens.Welrator.Simulation.Runtime;
+
+namespace Siemens.Welrator.Simulation.Runtime
+{
+	/// <summary>
+	/// No constructor takes a code, so RuntimeErrorCode is InvalidErrorCode for every instance
+	/// built through these constructors.
+	/// </summary>
+	public class SimulationRuntimeException : Exception
+	{
+		private ERuntimeErrorCode m_RuntimeErrorCode;
+
+		public SimulationRuntimeException(String in_Message, Exception in_Inner) : base(in_Message, in_Inner)
+		{
+			m_RuntimeErrorCode = ERuntimeErrorCode.InvalidErrorCode;
+		}
+
+		public SimulationRuntimeException(String in_Message) : base(in_Message)
+		{
+			m_RuntimeErrorCode = ERuntimeErrorCode.InvalidErrorCode;
+		}
+
+		public SimulationRuntimeException()
+		{
+			m_RuntimeErrorCode = ERuntimeErrorCode.InvalidErrorCode;
+		}
+
+		public ERuntimeErrorCode RuntimeErrorCode
+		{
+			get { return m_RuntimeErrorCode; }
+		}
+	}
+}
