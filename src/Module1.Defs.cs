@@ -4,9 +4,15 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Security;
+using Siemens.Welrator.Simulation.Runtime;
 
 internal unsafe partial class Module1
 {
+	/// <summary>
+	/// The one native library every import below binds to: the C stand-in built from stubs/.
+	/// </summary>
+	internal const string NativeRuntime = "NativeRuntime";
+
 	/// <summary>
 	/// The runtime keeps this static at one fixed address for its whole lifetime. Native code can
 	/// therefore hold a pointer to it without pinning, and the same holds for every other field
@@ -53,11 +59,55 @@ internal unsafe partial class Module1
 	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
 
 	/// <summary>
+	/// The per-process exit list, kept like the app-domain one: ayk and ayo hold its encoded begin
+	/// and end, ayl its capacity.
+	/// </summary>
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* ayk;
+
+	[FixedAddressValueType]
+	internal static unsafe delegate*<void>* ayo;
+
+	[FixedAddressValueType]
+	internal static ulong ayl;
+
+	/// <summary>
+	/// Set once by the first DomainUnload, so later unload events run nothing.
+	/// </summary>
+	[FixedAddressValueType]
+	internal static int avz;
+
+	/// <summary>
+	/// awg: per-process start-up done; awm and awj: native start-up done, awj also asking for the
+	/// native exit at unload; awk: the native flag the reset clears.
+	/// </summary>
+	[FixedAddressValueType]
+	internal static bool awg;
+
+	[FixedAddressValueType]
+	internal static bool awm;
+
+	[FixedAddressValueType]
+	internal static bool awj;
+
+	[FixedAddressValueType]
+	internal static bool awk;
+
+	/// <summary>
+	/// The reason of a DllMain call in progress; uint.MaxValue while there is none.
+	/// </summary>
+	[FixedAddressValueType]
+	internal static uint __scrt_native_dllmain_reason = uint.MaxValue;
+
+	[FixedAddressValueType]
+	internal static __scrt_native_startup_state __scrt_current_native_startup_state;
+
+	/// <summary>
 	/// Pointers stored through EncodePointer must pass through here before they are called. Calling
 	/// an encoded value directly jumps to an unrelated address. The reliability contract allows use
 	/// inside constrained execution regions.
 	/// </summary>
-	[DllImport("KERNEL32.dll", EntryPoint = "DecodePointer")]
+	[DllImport(NativeRuntime, EntryPoint = "DecodePointer")]
 	[SuppressUnmanagedCodeSecurity]
 	[SecurityCritical]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -67,7 +117,7 @@ internal unsafe partial class Module1
 	/// The encoded value is only meaningful to DecodePointer in the same process. Never persist it
 	/// or hand it to another process.
 	/// </summary>
-	[DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
+	[DllImport(NativeRuntime, EntryPoint = "EncodePointer")]
 	[SecurityCritical]
 	[SuppressUnmanagedCodeSecurity]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -77,26 +127,26 @@ internal unsafe partial class Module1
 	/// FILETIME counts 100-nanosecond intervals, so one second is 10,000,000 units. A zero result
 	/// means failure, for example month 13, and the reason is in the last Win32 error.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static unsafe extern int SystemTimeToFileTime(_SYSTEMTIME* p0, _FILETIME* p1);
 
 	/// <summary>
 	/// Values with the top bit set are rejected and the function returns zero.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static unsafe extern int FileTimeToSystemTime(_FILETIME* p0, _SYSTEMTIME* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void @delete(void* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* @new(ulong p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __ExceptionPtrDestroy(void* p0);
 
@@ -104,7 +154,7 @@ internal unsafe partial class Module1
 	/// The destination may own a freshly allocated message, so every successful copy needs a
 	/// matching __std_exception_destroy.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
@@ -112,11 +162,11 @@ internal unsafe partial class Module1
 	/// Each copy holds its own reference to the stored exception and needs exactly one
 	/// __ExceptionPtrDestroy.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void DestroyObject(void* p0);
 
@@ -124,7 +174,7 @@ internal unsafe partial class Module1
 	/// Frees the message only when the data owns it. Calling this twice on the same data frees it
 	/// twice.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __std_exception_destroy(__std_exception_data* p0);
 
@@ -132,11 +182,11 @@ internal unsafe partial class Module1
 	/// The size is counted in elements including the terminator, so "abc" needs 4. On overflow the
 	/// destination is emptied and the invalid-parameter handler runs instead of truncating.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int wcscpy_s(char* p0, ulong p1, char* p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* _getFiberPtrId();
 
@@ -144,14 +194,14 @@ internal unsafe partial class Module1
 	/// _cexit runs registered exit handlers and flushes CRT streams, but it leaves the process
 	/// running. It must not be followed by further CRT use that relies on those handlers.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _cexit();
 
 	/// <summary>
 	/// The argument is in milliseconds. Sleep(0) only gives up the rest of the time slice.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Sleep(uint p0);
 
@@ -159,7 +209,7 @@ internal unsafe partial class Module1
 	/// abort ends the process at once. Managed finally blocks, finalizers and app-domain exit
 	/// handlers do not run.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void abort();
 
@@ -167,26 +217,26 @@ internal unsafe partial class Module1
 	/// This must run before any cookie-checked function returns. Reinitializing it while such
 	/// frames are on the stack makes their check fail on return and ends the process.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
 	/// <summary>
 	/// terminate does not return, and by default it ends in abort.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void terminate();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode APICore_Initialize(CAPICore* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode APICore_Shutdown(CAPICore* p0);
 
@@ -194,19 +244,19 @@ internal unsafe partial class Module1
 	/// Construction happens in storage the caller provides. The storage must be released with
 	/// APICore_Destruct before it is freed or reused.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CAPICore* APICore_Construct(CAPICore* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void APICore_Destruct(CAPICore* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CLocalRunTimeManagerController* APICore_GetLocalRunTimeManagerController(CAPICore* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CLocalRunTimeManagerInterface* LocalRunTimeManagerInterface_Construct(CLocalRunTimeManagerInterface* p0, CLocalRunTimeManagerController* p1);
 
@@ -214,7 +264,7 @@ internal unsafe partial class Module1
 	/// The count is in characters. If the output does not fit, the result is negative and the
 	/// buffer may lack a terminator, so the caller must terminate it before use.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _vsnwprintf(char* p0, ulong p1, char* p2, sbyte* p3);
 
@@ -222,54 +272,54 @@ internal unsafe partial class Module1
 	/// _invalid_parameter_noinfo_noreturn never returns, so nothing placed after a call to it will
 	/// run.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxDetectRethrow(void* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void @delete(void* p0, ulong p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ThrowLengthError(sbyte* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 	/// <summary>
 	/// memmove copies correctly even when the two ranges overlap. The length is in bytes.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* memmove(void* p0, void* p1, ulong p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern Console.CConsoleBuffer* ConsoleBuffer_Construct(Console.CConsoleBuffer* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void DestroyBuffer(std.jr* p0);
 
@@ -278,31 +328,31 @@ internal unsafe partial class Module1
 	/// terminator. In base 10 an int needs up to 12 characters, since "-2147483648" is 11 plus the
 	/// null.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _ltow_s(int p0, char* p1, ulong p2, int p3);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int CreateDirectoryW(char* p0, _SECURITY_ATTRIBUTES* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void WriteColored(Console.EConsoleColor p0, long p1, long p2, long p3, long p4, long p5, long p6, long p7, long p8, long p9, long p10, long p11, long p12, long p13, long p14, long p15, long p16, long p17, long p18, long p19, long p20, long p21);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void LockSection(_RTL_CRITICAL_SECTION* p0, long p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void UnlockSection(_RTL_CRITICAL_SECTION* p0, long p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CAPIEvent* APIEvent_Construct(CAPIEvent* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void APIEvent_Destruct(CAPIEvent* p0);
 
@@ -310,27 +360,27 @@ internal unsafe partial class Module1
 	/// SRW locks are not recursive. Taking a lock again on the same thread, in either mode, can
 	/// deadlock.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void AcquireSRWLockShared(_RTL_SRWLOCK* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CBasicRunTimeManagerController* BasicRunTimeManagerController_Construct(CBasicRunTimeManagerController* p0, CAPICore* p1, uint p2, uint p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void BasicRunTimeManagerController_Destruct(CBasicRunTimeManagerController* p0);
 
 	/// <summary>
 	/// This returns a one-byte native bool, so U1 must stay on the return.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool BasicRunTimeManagerController_IsInitialized(CBasicRunTimeManagerController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicRunTimeManagerController_SendMessage(CBasicRunTimeManagerController* p0, CMessage* p1);
 
@@ -338,7 +388,7 @@ internal unsafe partial class Module1
 	/// This returns a one-byte native bool, like BasicRunTimeManagerController_IsInitialized, so U1
 	/// must stay on the return.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool BasicRunTimeManagerController_CheckName(CBasicRunTimeManagerController* p0, char* p1);
@@ -346,7 +396,7 @@ internal unsafe partial class Module1
 	/// <summary>
 	/// Release must happen on the thread that acquired the lock, in the same mode.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ReleaseSRWLockShared(_RTL_SRWLOCK* p0);
 
@@ -354,7 +404,7 @@ internal unsafe partial class Module1
 	/// A handle must be closed exactly once. A second close can hit an unrelated handle that reused
 	/// the value.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int CloseHandle(void* p0);
 
@@ -362,7 +412,7 @@ internal unsafe partial class Module1
 	/// An exclusive holder blocks all shared acquirers, so keep the section short and never call
 	/// out while holding it.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void AcquireSRWLockExclusive(_RTL_SRWLOCK* p0);
 
@@ -370,11 +420,11 @@ internal unsafe partial class Module1
 	/// A nonzero result means success. Waiters released depend on whether the event is manual or
 	/// auto reset.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int SetEvent(void* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ReleaseSRWLockExclusive(_RTL_SRWLOCK* p0);
 
@@ -382,23 +432,23 @@ internal unsafe partial class Module1
 	/// The id is a signed byte, so only -128..127 fit. This is the same type taken by
 	/// SharedMemory_Open and BasicInstanceController_Construct.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern sbyte BasicInstanceController_GetId(CBasicInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_Initialize(CBasicInstanceController* p0, char* p1, uint p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_Shutdown(CBasicInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CAPIFunctionSynchronizer* FunctionSynchronizer_Construct(CAPIFunctionSynchronizer* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FunctionSynchronizer_Destruct(CAPIFunctionSynchronizer* p0);
 
@@ -406,31 +456,31 @@ internal unsafe partial class Module1
 	/// The message header is passed by value, so later changes to the caller's copy do not reach
 	/// the synchronizer.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FunctionSynchronizer_Prepare(CAPIFunctionSynchronizer* p0, SMessageHeader p1, ushort p2, uint p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FunctionSynchronizer_SetResult(CAPIFunctionSynchronizer* p0, ERuntimeErrorCode p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FunctionSynchronizer_Signal(CAPIFunctionSynchronizer* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode FunctionSynchronizer_Wait(CAPIFunctionSynchronizer* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CMessage* Message_Construct(CMessage* p0, EMessageType p1, ushort p2, uint p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CMessage* Message_Construct(CMessage* p0, uint p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Message_Destruct(CMessage* p0);
 
@@ -438,7 +488,7 @@ internal unsafe partial class Module1
 	/// This returns a one-byte native bool. The length is a 32-bit count, so a single append cannot
 	/// exceed 4 GiB.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool Message_AppendData(CMessage* p0, void* p1, uint p2);
@@ -447,34 +497,34 @@ internal unsafe partial class Module1
 	/// The timeout is in milliseconds, and 0xFFFFFFFF waits forever. Zero means the object was
 	/// signaled; any other result must be checked before treating the wait as satisfied.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint WaitForSingleObject(void* p0, uint p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CRemoteInstanceController* RemoteInstanceController_Construct(CRemoteInstanceController* p0, CRemoteRunTimeManagerController* p1, sbyte p2, char* p3, uint p4, char* p5);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void RemoteInstanceController_Destruct(CRemoteInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CRemoteRunTimeManagerInterface* RemoteRunTimeManagerInterface_Construct(CRemoteRunTimeManagerInterface* p0, CRemoteRunTimeManagerController* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void RemoteRunTimeManagerInterface_Destruct(CRemoteRunTimeManagerInterface* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CRemoteInstanceInterface* RemoteInstanceInterface_Construct(CRemoteInstanceInterface* p0, CRemoteInstanceController* p1);
 
 	/// <summary>
 	/// A lock must be initialized before its first acquire and must not be moved while in use.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void InitializeSRWLock(_RTL_SRWLOCK* p0);
 
@@ -483,46 +533,46 @@ internal unsafe partial class Module1
 	/// default ANSI character set a char parameter would travel as one byte, and any code unit
 	/// above 0xFF would arrive changed.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern char* FindChar(char* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
 	/// <summary>
 	/// Deleting a directory fails, and so does deleting a read-only file.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int DeleteFileW(char* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern _Cvtvec* Locinfo_GetCvt(std._Locinfo* p0, _Cvtvec* p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ushort* Locinfo_GetDays(std._Locinfo* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ushort* Locinfo_GetMonths(std._Locinfo* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern std.ach* StdAch_Construct(std.ach* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void StdAcj_Destruct(std.acj* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void StdEm_Destruct(std.em* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void DirEnumCreator_Destruct(std.filesystem._Dir_enum_impl._Creator* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern std.adi* StdAdi_Construct(std.adi* p0);
 
@@ -530,92 +580,92 @@ internal unsafe partial class Module1
 	/// The flag decides whether the storage is freed after destruction. It must match how the
 	/// object was allocated, or the memory is freed twice or leaked.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* StdZj_DeletingDestruct(std.zj* p0, uint p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void FilesystemPath_Destruct(std.filesystem.afb* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern std.filesystem.afb* FilesystemPath_CopyConstruct(std.filesystem.afb* p0, std.filesystem.afb* p1);
 
 	/// <summary>
 	/// The same flag rule applies: the flag must agree with how the object was allocated.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* DirEnumImpl_DeletingDestruct(std.filesystem._Dir_enum_impl* p0, uint p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* StdJq_DeletingDestruct(std.jq* p0, uint p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern std.zj* StdZj_CopyConstruct(std.zj* p0, std.zj* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern __std_win_error __std_fs_get_stats(char* p0, __std_fs_stats* p1, __std_fs_stats_flags p2, __std_fs_file_attr p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern __std_code_page __std_fs_code_page();
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern char* FindSubstring(char* p0, char* p1);
 
 	/// <summary>
 	/// The end of the listing comes back as an error result, not an empty entry.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern __std_win_error __std_fs_directory_iterator_advance(__std_fs_dir_handle p0, __std_fs_find_data* p1);
 
 	/// <summary>
 	/// Every handle returned by open must be closed, including after an error during advance.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __std_fs_directory_iterator_close(__std_fs_dir_handle p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern __std_win_error __std_fs_directory_iterator_open(char* p0, __std_fs_dir_handle* p1, __std_fs_find_data* p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern sbyte* GetSystemErrorMessage(int p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int MapWinError(int p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ThrowRuntimeError(sbyte* p0);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetWinErrorMessage(uint p0, sbyte* p1, uint p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ThrowBadAlloc();
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern __std_fs_convert_result __std_fs_convert_wide_to_narrow(__std_code_page p0, char* p1, int p2, sbyte* p3, int p4);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void* calloc(ulong p0, ulong p1);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _Mbrtowc(char* p0, sbyte* p1, ulong p2, _Mbstatet* p3, _Cvtvec* p4);
 
@@ -624,19 +674,19 @@ internal unsafe partial class Module1
 	/// U1 the default four-byte BOOL form would be used, and the return would pick up three bytes
 	/// the native side never wrote.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static extern bool IsLegalFileName(char* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int DeleteDirectoryAndSubfolders(char* p0);
 
 	/// <summary>
 	/// The result is also nonzero when the path names a directory.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int PathFileExistsW(char* p0);
 
@@ -644,127 +694,127 @@ internal unsafe partial class Module1
 	/// No scoped form is provided. A caller that locks must reach TagListSection_Unlock on every
 	/// exit path, including error returns.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void TagListSection_Lock(CSharedMemoryTagListSection* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_GetTagCount(CSharedMemoryTagListSection* p0, uint* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_GetTagInfo(CSharedMemoryTagListSection* p0, char* p1, STagInfo* p2, SInternalInfo* p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_GetTagInfo(CSharedMemoryTagListSection* p0, uint p1, STagInfo* p2, SInternalInfo* p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void TagListSection_Unlock(CSharedMemoryTagListSection* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_GetTagInfoAt(CSharedMemoryTagListSection* p0, uint p1, STagInfo* p2, SInternalInfo* p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_ResolveTags(CSharedMemoryTagListSection* p0, SDataValueByNameWithCheck* p1, uint p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode TagListSection_ResolveTags(CSharedMemoryTagListSection* p0, SDataValueByName* p1, uint p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void AreaSection_Destruct(CSharedMemoryAreaSection* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint AreaSection_GetSize(CSharedMemoryAreaSection* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern byte* AreaSection_GetBuffer(CSharedMemoryAreaSection* p0, byte** p1, uint* p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CBasicInstanceController* BasicInstanceController_Construct(CBasicInstanceController* p0, sbyte p1, char* p2, uint p3, char* p4);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void BasicInstanceController_Destruct(CBasicInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_Unregister(CBasicInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_ReadTags(CBasicInstanceController* p0, std.po* p1, SDataValueByNameWithCheck* p2, uint p3, uint* p4, bool* p5);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_ReadTags(CBasicInstanceController* p0, std.po* p1, SDataValueByName* p2, uint p3, uint* p4);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_SetScaleFactor(CBasicInstanceController* p0, double p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_SetOperatingMode(CBasicInstanceController* p0, EOperatingMode p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void BasicInstanceController_Reset(CBasicInstanceController* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_SetSystemTime(CBasicInstanceController* p0, long p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_SetTimeOffset(CBasicInstanceController* p0, long p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_SetCycleTime(CBasicInstanceController* p0, double p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode BasicInstanceController_WriteTags(CBasicInstanceController* p0, std.pp* p1, SDataValueByName* p2, uint p3, uint* p4);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void RemoveInterfaceSynchronizer_Destruct(CBasicInstanceController.CRemoveInterfaceSynchronizer* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void Zip_Destruct(CZip* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int Zip_AddFile(CZip* p0, HZIP__* p1, char* p2, char* p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint Zip_Close(CZip* p0, HZIP__* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern HZIP__* Zip_Create(CZip* p0, void* p1, uint p2, uint p3);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void UnZip_Destruct(CUnZip* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CUnZip* UnZip_Construct(CUnZip* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint UnZip_Extract(CUnZip* p0, char* p1, char* p2);
 
@@ -772,58 +822,58 @@ internal unsafe partial class Module1
 	/// The destination must hold at least MAX_PATH (260) characters. A null return means the
 	/// combination failed, and the buffer must not be used.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern char* PathCombineW(char* p0, char* p1, char* p2);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemory* SharedMemory_Construct(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void SharedMemory_Destruct(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemoryInfoSection* SharedMemory_GetInfoSection(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemoryAreaSection* SharedMemory_GetInputArea(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemoryAreaSection* SharedMemory_GetOutputArea(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemoryAreaSection* SharedMemory_GetMarkerArea(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CSharedMemoryTagListSection* SharedMemory_GetTagListSection(CSharedMemory* p0);
 
 	/// <summary>
 	/// This takes the same signed-byte type that BasicInstanceController_GetId returns.
 	/// </summary>
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern ERuntimeErrorCode SharedMemory_Open(CSharedMemory* p0, sbyte p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void SharedMemory_Close(CSharedMemory* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern CLocalInstanceInterface* LocalInstanceInterface_Construct(CLocalInstanceInterface* p0, CLocalInstanceController* p1);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void LocalInstanceInterface_Destruct(CLocalInstanceInterface* p0);
 
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int CreateFoldersInFilePath(char* p0, int p1);
 
@@ -831,15 +881,15 @@ internal unsafe partial class Module1
 	/// The size is the total capacity in bytes including the terminator, not the remaining space.
 	/// Overflow invokes the invalid-parameter handler.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int strcat_s(sbyte* p0, ulong p1, sbyte* p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int strcpy_s(sbyte* p0, ulong p1, sbyte* p2);
 
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int wcscat_s(char* p0, ulong p1, char* p2);
 
@@ -847,7 +897,7 @@ internal unsafe partial class Module1
 	/// p1 is the destination capacity and p3 the maximum number of characters to copy. Both are
 	/// counted in characters, not bytes.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int wcsncpy_s(char* p0, ulong p1, char* p2, ulong p3);
 
@@ -855,7 +905,7 @@ internal unsafe partial class Module1
 	/// The current directory is process-wide. Changing it affects every thread that uses relative
 	/// paths, including paths passed to the zip and file calls here.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int SetCurrentDirectoryW(char* p0);
 
@@ -864,7 +914,7 @@ internal unsafe partial class Module1
 	/// including the terminator and the buffer must not be read. For example, a 300-character path
 	/// needs 301. Zero means failure.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern uint GetCurrentDirectoryW(uint p0, char* p1);
 
@@ -874,7 +924,7 @@ internal unsafe partial class Module1
 	/// trip returns a value 7200 seconds earlier. The result is 0 on success and an errno value
 	/// otherwise, and negative inputs are rejected.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int _gmtime64_s(tm* p0, long* p1);
 
@@ -883,7 +933,7 @@ internal unsafe partial class Module1
 	/// month rolls into day 1 of the next month. A result of -1 means the time could not be
 	/// represented.
 	/// </summary>
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.Cdecl, EntryPoint = "")]
+	[DllImport(NativeRuntime, SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern long _mktime64(tm* p0);
 }

@@ -410,36 +410,37 @@ internal partial class Module1 {
         return _Count;
     }
     /// <summary>
-    /// The synchronizer is passed to kxb as its CAPIFunctionSynchronizer base pointer; hdd does the
-    /// same for CRemoveInterfaceSynchronizer.
+    /// The synchronizer is passed to FunctionSynchronizer_Destruct as its CAPIFunctionSynchronizer
+    /// base pointer; hdd does the same for CRemoveInterfaceSynchronizer.
     /// </summary>
     internal static unsafe void hcx(
         CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
-        kxb((CAPIFunctionSynchronizer*)s);
+        FunctionSynchronizer_Destruct((CAPIFunctionSynchronizer*)s);
     }
     internal static unsafe void hdd(CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
-        kxb((CAPIFunctionSynchronizer*)s);
+        FunctionSynchronizer_Destruct((CAPIFunctionSynchronizer*)s);
     }
     /// <summary>
-    /// Hands s to kxa as the base type and returns the same pointer so the call can be chained.
+    /// Hands s to FunctionSynchronizer_Construct as the base type and returns the same pointer so
+    /// the call can be chained.
     /// </summary>
     internal static unsafe CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* hdf(
         CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
-        kxa((CAPIFunctionSynchronizer*)s);
+        FunctionSynchronizer_Construct((CAPIFunctionSynchronizer*)s);
         return s;
     }
     internal static unsafe CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* hdg(
         CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
-        kxa((CAPIFunctionSynchronizer*)s);
+        FunctionSynchronizer_Construct((CAPIFunctionSynchronizer*)s);
         return s;
     }
     /// <summary>
-    /// Runs kxk on s first, then frees s only when bit 0 of A_0 is set; other bits are ignored. The
-    /// return value is always the incoming s, so after a delete it may only be compared, never
-    /// dereferenced.
+    /// Runs RemoteInstanceController_Destruct on s first, then frees s only when bit 0 of A_0 is
+    /// set; other bits are ignored. The return value is always the incoming s, so after a delete it
+    /// may only be compared, never dereferenced.
     /// </summary>
     internal static unsafe void* hdi(CRemoteInstanceController* s, uint A_0) {
-        kxk(s);
+        RemoteInstanceController_Destruct(s);
         if ((A_0 & 1) != 0u) {
             delete(s);
         }

@@ -99,12 +99,12 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsDefaultDomainInitialized()
     {
-        return awe;
+        return isDefaultDomain;
     }
 
     internal static void ResetInitialized()
     {
-        awi = 0;
+        moduleState = 0;
     }
 
     internal static void ResetUninitialized()
@@ -119,22 +119,22 @@ internal partial class Module1
 
     internal static void ResetVtablesProgress()
     {
-        awl = b.Progress.NotStarted;
+        vtablesProgress = b.Progress.NotStarted;
     }
 
     internal static void ResetNativeProgress()
     {
-        awb = b.Progress.NotStarted;
+        nativeProgress = b.Progress.NotStarted;
     }
 
     internal static void ResetPerProcessProgress()
     {
-        awn = b.Progress.NotStarted;
+        perProcessProgress = b.Progress.NotStarted;
     }
 
     internal static void ResetPerAppDomainProgress()
     {
-        awd = b.Progress.NotStarted;
+        perAppDomainProgress = b.Progress.NotStarted;
     }
 
     [System.Security.SecuritySafeCriticalAttribute()]
@@ -183,16 +183,16 @@ internal partial class Module1
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static void DomainUnload(object sender, System.EventArgs e)
     {
-        // awi must be nonzero, and the exchange on avz lets only the first caller through.
+        // moduleState must be nonzero, and the exchange on avz lets only the first caller through.
         // Repeated or concurrent unload events run the exit callbacks at most once per
         // initialization.
-        if (((awi != 0) 
+        if (((moduleState != 0) 
                     && (System.Threading.Interlocked.Exchange(ref avz, 1) == 0)))
         {
-            // Only the call that brings the shared count awh to zero runs the module destructors.
-            // The app-domain exit callbacks run on every qualifying unload, and they run before
-            // the destructors.
-            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref awh) == 0);
+            // Only the call that brings the shared count initializationCount to zero runs the module
+            // destructors. The app-domain exit callbacks run on every qualifying unload, and they
+            // run before the destructors.
+            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
             RunAppDomainExitCallbacks();
             if (((byte)(((_local_callModuleDestructors == false) ? 0 : 1)) != 0))
             {
@@ -211,7 +211,7 @@ internal partial class Module1
             // Same teardown order as DomainUnload, used when loading fails part way. A second
             // failure here is wrapped together with the original exception, so the first cause is
             // not lost.
-            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref awh) == 0);
+            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
             RunAppDomainExitCallbacks();
             if (_local_callModuleDestructors)
             {
@@ -264,7 +264,7 @@ internal partial class Module1
             {
             }
             finally {
-                System.Threading.Interlocked.Increment(ref awh);
+                System.Threading.Interlocked.Increment(ref initializationCount);
                 _local_incrementedRefcount = true;
             }
             gwi(self);
@@ -273,7 +273,7 @@ internal partial class Module1
             if (_local_incrementedRefcount)
             {
                 // Undo the reference taken above before rethrowing, so a failed load does not
-                // leave awh one too high.
+                // leave initializationCount one too high.
                 Cleanup(self, nestedException);
             }
             ThrowModuleLoadException(GetErrorMessage(((gq*)(self))), nestedException);
@@ -340,11 +340,11 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe System.ValueType GetLockHandle()
     {
-        if ((aym != null))
+        if ((exitLock != null))
         {
-            // aym holds a GCHandle as a raw pointer. When it is null, the result is null rather
+            // exitLock holds a GCHandle as a raw pointer. When it is null, the result is null rather
             // than a boxed handle.
-            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(aym))));
+            return ((System.ValueType)(System.Runtime.InteropServices.GCHandle.FromIntPtr(new System.IntPtr(exitLock))));
         }
 
         return null;
@@ -354,9 +354,9 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static unsafe void SetLockObject(object value)
     {
-        // aym is cleared before the new object is stored, so GetLockHandle returns null until aym
-        // is set again.
-        aym = null;
+        // exitLock is cleared before the new object is stored, so GetLockHandle returns null until
+        // exitLock is set again.
+        exitLock = null;
         gwy(value);
     }
 
@@ -377,20 +377,20 @@ internal partial class Module1
         if ((IsLockCreated() == false))
         {
             SetLockObject(new object());
-            ayn = 0;
+            exitLockCount = 0;
         }
 
-        ayn = (ayn + 1);
+        exitLockCount = (exitLockCount + 1);
     }
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static void DestroyLock()
     {
-        ayn = (ayn + -1);
+        exitLockCount = (exitLockCount + -1);
         // The lock is torn down only when the last matching DestroyLock brings the count to
         // exactly zero.
-        if ((ayn == 0))
+        if ((exitLockCount == 0))
         {
             gxa();
         }
@@ -1107,6 +1107,33 @@ internal partial class Module1
         }
 
         return null;
+    }
+
+    internal static unsafe void* hai(ulong _Bytes)
+    {
+        // Large blocks are aligned to 32: 39 more bytes leave room to round up and to keep the
+        // block's start in the 8 bytes just before the returned address.
+        ulong _Block_size = (_Bytes + 39);
+        void* _Block = ((_Block_size > _Bytes) ? @new(_Block_size) : null);
+        if ((_Block == null))
+        {
+            throw new System.OutOfMemoryException();
+        }
+
+        void** _Aligned = ((void**)((((ulong)(_Block)) + 39) & ~31ul));
+        _Aligned[-1] = _Block;
+        return _Aligned;
+    }
+
+    internal static unsafe void DeallocateRawBytes(void* _Ptr, ulong _Bytes)
+    {
+        // The block size decides where the block came from, as in AllocateRawBytes.
+        if ((_Bytes >= 4096))
+        {
+            _Ptr = ((void**)(_Ptr))[-1];
+        }
+
+        @delete(_Ptr);
     }
 
     internal static unsafe CRemoteRunTimeManagerController** UnfancyElementPointer(CRemoteRunTimeManagerController** _Ptr)

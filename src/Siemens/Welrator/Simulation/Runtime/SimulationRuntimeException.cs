@@ -4,8 +4,8 @@ using Siemens.Welrator.Simulation.Runtime;
 namespace Siemens.Welrator.Simulation.Runtime
 {
 	/// <summary>
-	/// No constructor takes a code, so RuntimeErrorCode is InvalidErrorCode for every instance
-	/// built through these constructors.
+	/// Only the constructor that takes a code sets RuntimeErrorCode; the others leave it
+	/// InvalidErrorCode.
 	/// </summary>
 	public class SimulationRuntimeException : Exception
 	{
@@ -24,6 +24,11 @@ namespace Siemens.Welrator.Simulation.Runtime
 		public SimulationRuntimeException()
 		{
 			m_RuntimeErrorCode = ERuntimeErrorCode.InvalidErrorCode;
+		}
+
+		public SimulationRuntimeException(ERuntimeErrorCode in_ErrorCode)
+		{
+			m_RuntimeErrorCode = in_ErrorCode;
 		}
 
 		public ERuntimeErrorCode RuntimeErrorCode

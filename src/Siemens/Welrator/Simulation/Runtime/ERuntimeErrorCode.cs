@@ -1,0 +1,4 @@
+namespace Siemens.Welrator.Simulation.Runtime
+{
+	public enum ERuntimeErrorCode { InvalidErrorCode }
+}
