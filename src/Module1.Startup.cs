@@ -102,14 +102,15 @@ internal partial class Module1
 		exitLock = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
-	internal static unsafe object gwz()
+	internal static object gwz()
 	{
-		return exitLock == null ? null : GCHandle.FromIntPtr((IntPtr)exitLock).Target;
+		ValueType handle = GetLockHandle();
+		return handle == null ? null : ((GCHandle)handle).Target;
 	}
 
 	internal static unsafe void gxa()
 	{
-		GCHandle.FromIntPtr((IntPtr)exitLock).Free();
+		((GCHandle)GetLockHandle()).Free();
 		exitLock = null;
 	}
 
