@@ -28,6 +28,15 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			value.UInt64 = UInt64.MaxValue;
 			value.Int8 = -1;
 			Assert.Equal(0xFFUL, value.UInt64);
+			value.UInt64 = UInt64.MaxValue;
+			value.Float = 1.0f;
+			Assert.Equal(0x3F800000UL, value.UInt64);
+			value.UInt64 = UInt64.MaxValue;
+			value.Char = -1;
+			Assert.Equal(0xFFUL, value.UInt64);
+			value.UInt64 = UInt64.MaxValue;
+			value.WChar = 'A';
+			Assert.Equal(0x41UL, value.UInt64);
 		}
 
 		[Fact]

@@ -69,7 +69,7 @@ namespace Siemens.Welrator.Simulation.Runtime
 		public Single Float
 		{
 			get{ return m_Value.Float; } 
-			set { m_Value.Float = value; m_Type = EPrimitiveDataType.Float; }
+			set { m_Value.UInt64 = 0UL; m_Value.Float = value; m_Type = EPrimitiveDataType.Float; }
 		}
 		public Double Double
 		{
@@ -79,7 +79,7 @@ namespace Siemens.Welrator.Simulation.Runtime
 		public SByte Char
 		{
 			get{ return m_Value.Char; } 
-			set { m_Value.Char = value; m_Type = EPrimitiveDataType.Char; }
+			set { m_Value.UInt64 = 0UL; m_Value.Char = value; m_Type = EPrimitiveDataType.Char; }
 		}
 		public Char WChar
 		{
@@ -87,7 +87,7 @@ namespace Siemens.Welrator.Simulation.Runtime
 			[return: MarshalAs(UnmanagedType.U2)]
 			get{ return m_Value.WChar; } 
 			[param: MarshalAs(UnmanagedType.U2)]
-			set { m_Value.WChar = value; m_Type = EPrimitiveDataType.WChar; }
+			set { m_Value.UInt64 = 0UL; m_Value.WChar = value; m_Type = EPrimitiveDataType.WChar; }
 		}
 		
 		/// <summary>
