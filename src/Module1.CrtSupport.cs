@@ -87,12 +87,13 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsInitializationNeeded()
     {
-        // True when gvq() holds and awg is clear, or when gvr() holds, awm is clear and native
-        // startup has not begun.
-        return ((gvq() 
-                    && (awg == false)) 
-                || (gvr() 
-                    && ((awm == false) 
+        // True when HasPerProcessInitialization() holds and isPerProcessInitialized is clear, or
+        // when HasNativeInitialization() holds, isNativeInitialized is clear and native startup has
+        // not begun.
+        return ((HasPerProcessInitialization() 
+                    && (isPerProcessInitialized == false)) 
+                || (HasNativeInitialization() 
+                    && ((isNativeInitialized == false) 
                     && (__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized))));
     }
 
@@ -109,12 +110,12 @@ internal partial class Module1
 
     internal static void ResetUninitialized()
     {
-        avz = 0;
+        uninitializeStarted = 0;
     }
 
     internal static void ResetNativeFlag()
     {
-        awk = false;
+        nativeFlag = false;
     }
 
     internal static void ResetVtablesProgress()
@@ -140,9 +141,9 @@ internal partial class Module1
     [System.Security.SecuritySafeCriticalAttribute()]
     internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* self)
     {
-        SetErrorMessage(((gq*)(self)), "The C++ module failed to load while attempting to initialize the default appdomain"+
+        SetErrorMessage(((ErrorMessageHandle*)(self)), "The C++ module failed to load while attempting to initialize the default appdomain"+
                 ".\n");
-        gvu();
+        SetDefaultDomainInitialized();
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -150,7 +151,7 @@ internal partial class Module1
     internal static unsafe void InitializeUninitializer(b.LanguageSupport* self)
     {
         // Set before registering, so a failure during registration reports this stage.
-        SetErrorMessage(((gq*)(self)), "The C++ module failed to load during registration for the unload events.\n");
+        SetErrorMessage(((ErrorMessageHandle*)(self)), "The C++ module failed to load during registration for the unload events.\n");
         RegisterModuleUninitializer(new System.EventHandler(DomainUnload));
     }
 
@@ -164,17 +165,18 @@ internal partial class Module1
     internal static unsafe int NativeExitCallback(void* cookie)
     {
         // The exit callbacks run first. Native CRT exit and the reset to uninitialized happen only
-        // when awj is set, which lets IsInitializationNeeded report true again afterwards.
+        // when needsNativeExit is set, which lets IsInitializationNeeded report true again
+        // afterwards.
         _exit_callback();
-        awg = false;
-        if (awj)
+        isPerProcessInitialized = false;
+        if (needsNativeExit)
         {
             _cexit();
             __scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-            awj = false;
+            needsNativeExit = false;
         }
 
-        awm = false;
+        isNativeInitialized = false;
         return 0;
     }
 
@@ -183,11 +185,11 @@ internal partial class Module1
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     internal static void DomainUnload(object sender, System.EventArgs e)
     {
-        // moduleState must be nonzero, and the exchange on avz lets only the first caller through.
-        // Repeated or concurrent unload events run the exit callbacks at most once per
-        // initialization.
+        // moduleState must be nonzero, and the exchange on uninitializeStarted lets only the first
+        // caller through. Repeated or concurrent unload events run the exit callbacks at most once
+        // per initialization.
         if (((moduleState != 0) 
-                    && (System.Threading.Interlocked.Exchange(ref avz, 1) == 0)))
+                    && (System.Threading.Interlocked.Exchange(ref uninitializeStarted, 1) == 0)))
         {
             // Only the call that brings the shared count initializationCount to zero runs the module
             // destructors. The app-domain exit callbacks run on every qualifying unload, and they
@@ -196,7 +198,7 @@ internal partial class Module1
             RunAppDomainExitCallbacks();
             if (((byte)(((_local_callModuleDestructors == false) ? 0 : 1)) != 0))
             {
-                gwl();
+                RunModuleDestructors();
             }
         }
     }
@@ -215,7 +217,7 @@ internal partial class Module1
             RunAppDomainExitCallbacks();
             if (_local_callModuleDestructors)
             {
-                gwl();
+                RunModuleDestructors();
             }
         }
         catch (System.Exception nestedException) {
@@ -231,14 +233,14 @@ internal partial class Module1
     {
         // The message handle must exist before any SetErrorMessage call on this object, and
         // DestroyLanguageSupport frees it.
-        AllocErrorMessageHandle(((gq*)(self)));
+        AllocErrorMessageHandle(((ErrorMessageHandle*)(self)));
         return self;
     }
 
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void DestroyLanguageSupport(b.LanguageSupport* self)
     {
-        FreeErrorMessageHandle(((gq*)(self)));
+        FreeErrorMessageHandle(((ErrorMessageHandle*)(self)));
     }
 
     /// Return Type: void
@@ -253,9 +255,9 @@ internal partial class Module1
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try 
         {
-            // The message is set before the work starts, so a failure inside gwi reports the last
-            // message stored by whichever stage failed.
-            SetErrorMessage(((gq*)(self)), "The C++ module failed to load.\n");
+            // The message is set before the work starts, so a failure inside InitializeModule
+            // reports the last message stored by whichever stage failed.
+            SetErrorMessage(((ErrorMessageHandle*)(self)), "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             // The increment and the flag set sit in a finally block so a thread abort cannot land
             // between them. The catch blocks rely on the flag to decide whether the count must be
@@ -267,7 +269,7 @@ internal partial class Module1
                 System.Threading.Interlocked.Increment(ref initializationCount);
                 _local_incrementedRefcount = true;
             }
-            gwi(self);
+            InitializeModule(self);
         }
         catch (System.Exception nestedException) {
             if (_local_incrementedRefcount)
@@ -276,19 +278,19 @@ internal partial class Module1
                 // leave initializationCount one too high.
                 Cleanup(self, nestedException);
             }
-            ThrowModuleLoadException(GetErrorMessage(((gq*)(self))), nestedException);
+            ThrowModuleLoadException(GetErrorMessage(((ErrorMessageHandle*)(self))), nestedException);
         }
         catch {
             if (_local_incrementedRefcount)
             {
                 Cleanup(self, null);
             }
-            ThrowModuleLoadException(GetErrorMessage(((gq*)(self))), null);
+            ThrowModuleLoadException(GetErrorMessage(((ErrorMessageHandle*)(self))), null);
         }
     }
 
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe string GetErrorMessage(gq* self)
+    internal static unsafe string GetErrorMessage(ErrorMessageHandle* self)
     {
         // The first 8 bytes of the object hold a GCHandle as a raw integer. Valid only between
         // AllocErrorMessageHandle and FreeErrorMessageHandle.
@@ -298,7 +300,7 @@ internal partial class Module1
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe gq* SetErrorMessage(gq* self, string message)
+    internal static unsafe ErrorMessageHandle* SetErrorMessage(ErrorMessageHandle* self, string message)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = ((System.Runtime.InteropServices.GCHandle)(new System.IntPtr(*((long*)(self)))));
         gcHandle.Target = message;
@@ -307,7 +309,7 @@ internal partial class Module1
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void FreeErrorMessageHandle(gq* self)
+    internal static unsafe void FreeErrorMessageHandle(ErrorMessageHandle* self)
     {
         // After Free the stored value is zeroed, so the slot no longer refers to the released
         // handle.
@@ -318,7 +320,7 @@ internal partial class Module1
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe gq* AllocErrorMessageHandle(gq* self)
+    internal static unsafe ErrorMessageHandle* AllocErrorMessageHandle(ErrorMessageHandle* self)
     {
         // The handle starts with a null target. SetErrorMessage later swaps in the string without
         // allocating a new handle.
@@ -357,7 +359,7 @@ internal partial class Module1
         // exitLock is cleared before the new object is stored, so GetLockHandle returns null until
         // exitLock is set again.
         exitLock = null;
-        gwy(value);
+        StoreLockObject(value);
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -365,7 +367,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsLockCreated()
     {
-        return (((byte)(((gwz() != null) ? 1 : 0)) != 0));
+        return (((byte)(((GetLockObject() != null) ? 1 : 0)) != 0));
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -392,7 +394,7 @@ internal partial class Module1
         // exactly zero.
         if ((exitLockCount == 0))
         {
-            gxa();
+            FreeLockHandle();
         }
     }
 
@@ -400,16 +402,16 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static void EnterLock()
     {
-        // gwz() must return a lock object here. Monitor.Enter and Monitor.Exit throw on a null
-        // argument.
-        System.Threading.Monitor.Enter(gwz());
+        // GetLockObject() must return a lock object here. Monitor.Enter and Monitor.Exit throw on a
+        // null argument.
+        System.Threading.Monitor.Enter(GetLockObject());
     }
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static void ExitLock()
     {
-        System.Threading.Monitor.Exit(gwz());
+        System.Threading.Monitor.Exit(GetLockObject());
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -476,9 +478,9 @@ internal partial class Module1
             // pointer is the encoded one.
             void* handleValue = System.Runtime.InteropServices.Marshal.AllocHGlobal(256).ToPointer();
             handleValue = EncodePointer(handleValue);
-            ayk = ((delegate*<void>*)(handleValue));
-            ayo = ayk;
-            ayl = 32;
+            __onexitbegin_m = ((delegate*<void>*)(handleValue));
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32;
             status = 1;
         }
 
@@ -843,7 +845,7 @@ internal partial class Module1
         return 403;
     }
 
-    internal static unsafe CRemoteRunTimeManagerController** ElementAt(std.ij* self, ulong _Pos)
+    internal static unsafe CRemoteRunTimeManagerController** ElementAt(std.ManagerControllerVector* self, ulong _Pos)
     {
         // Address = base + _Pos × 8; for example, _Pos 3 is 24 bytes past the first element. _Pos
         // is not compared with the size here, so callers must keep it within range.
@@ -851,105 +853,105 @@ internal partial class Module1
                     + *((long*)(self)))));
     }
 
-    internal static unsafe std.ii* Begin(std.ij* self, std.ii* result)
+    internal static unsafe std.ManagerControllerIterator* Begin(std.ManagerControllerVector* self, std.ManagerControllerIterator* result)
     {
         *((long*)(result)) = *((long*)(self));
         return result;
     }
 
-    internal static unsafe void PushBack(std.ij* self, CRemoteRunTimeManagerController** _Val)
+    internal static unsafe void PushBack(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** _Val)
     {
-        gyc(self, _Val);
+        ManagerControllerEmplaceBack(self, _Val);
     }
 
-    internal static unsafe void Tidy(std.ij* self)
+    internal static unsafe void Tidy(std.ManagerControllerVector* self)
     {
-        gyp(self);
+        ManagerControllerTidy(self);
     }
 
-    internal static unsafe std.ii* AdvanceIterator(std.ii* self, long _Off)
-    {
-        *((long*)(self)) = (*((long*)(self)) 
-                    + (_Off * 8));
-        return self;
-    }
-
-    internal static unsafe std.ii* ConstructIterator(std.ii* self, CRemoteRunTimeManagerController** _Parg, std._Container_base0* _Pvector)
-    {
-        *((long*)(self)) = ((long)(_Parg));
-        return self;
-    }
-
-    internal static unsafe CRemoteRunTimeManagerController*** GetFirstPointer(std.il* self)
-    {
-        return ((CRemoteRunTimeManagerController***)(self));
-    }
-
-    internal static unsafe CRemoteRunTimeManagerController*** GetMyFirst(std.il* self)
-    {
-        return ((CRemoteRunTimeManagerController***)(self));
-    }
-
-    internal static unsafe std.im* GetVectorValue(std.il* self)
-    {
-        return ((std.im*)(self));
-    }
-
-    internal static unsafe std.io* GetVectorAllocator(std.il* self)
-    {
-        return ((std.io*)(self));
-    }
-
-    internal static unsafe void DestroyVectorValue(std.il* self)
-    {
-    }
-
-    internal static unsafe void DestroyElements(std.ij* self, CRemoteRunTimeManagerController** first, CRemoteRunTimeManagerController** last)
-    {
-    }
-
-    internal static unsafe void DestroyRange(std.ij* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last)
-    {
-    }
-
-    internal static unsafe std.im* GetPairValue(std.ip* self)
-    {
-        return ((std.im*)(self));
-    }
-
-    internal static unsafe std.io* GetPairAllocator(std.ip* self)
-    {
-        return ((std.io*)(self));
-    }
-
-    internal static unsafe std.ik* AdvanceConstIterator(std.ik* self, long _Off)
+    internal static unsafe std.ManagerControllerIterator* AdvanceIterator(std.ManagerControllerIterator* self, long _Off)
     {
         *((long*)(self)) = (*((long*)(self)) 
                     + (_Off * 8));
         return self;
     }
 
-    internal static unsafe std.ik* ConstructConstIterator(std.ik* self, CRemoteRunTimeManagerController** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.ManagerControllerIterator* ConstructIterator(std.ManagerControllerIterator* self, CRemoteRunTimeManagerController** _Parg, std._Container_base0* _Pvector)
     {
         *((long*)(self)) = ((long)(_Parg));
         return self;
     }
 
-    internal static unsafe std.im* GetVectorValueFromBase(std.il* self)
+    internal static unsafe CRemoteRunTimeManagerController*** GetFirstPointer(std.ManagerControllerVectorAlloc* self)
     {
-        return ((std.im*)(self));
+        return ((CRemoteRunTimeManagerController***)(self));
     }
 
-    internal static unsafe std.im* GetPairValueFromPair(std.ip* self)
+    internal static unsafe CRemoteRunTimeManagerController*** GetMyFirst(std.ManagerControllerVectorAlloc* self)
     {
-        return ((std.im*)(self));
+        return ((CRemoteRunTimeManagerController***)(self));
     }
 
-    internal static unsafe void VerifyOffset(std.ik* self, long _Off)
+    internal static unsafe std.ManagerControllerVectorValue* GetVectorValue(std.ManagerControllerVectorAlloc* self)
+    {
+        return ((std.ManagerControllerVectorValue*)(self));
+    }
+
+    internal static unsafe std.ManagerControllerAllocator* GetVectorAllocator(std.ManagerControllerVectorAlloc* self)
+    {
+        return ((std.ManagerControllerAllocator*)(self));
+    }
+
+    internal static unsafe void DestroyVectorValue(std.ManagerControllerVectorAlloc* self)
     {
     }
 
-    internal static unsafe std.im* AddressOfValue(std.im* _Val)
+    internal static unsafe void DestroyElements(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** first, CRemoteRunTimeManagerController** last)
+    {
+    }
+
+    internal static unsafe void DestroyRange(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last)
+    {
+    }
+
+    internal static unsafe std.ManagerControllerVectorValue* GetPairValue(std.ManagerControllerCompressedPair* self)
+    {
+        return ((std.ManagerControllerVectorValue*)(self));
+    }
+
+    internal static unsafe std.ManagerControllerAllocator* GetPairAllocator(std.ManagerControllerCompressedPair* self)
+    {
+        return ((std.ManagerControllerAllocator*)(self));
+    }
+
+    internal static unsafe std.ManagerControllerConstIterator* AdvanceConstIterator(std.ManagerControllerConstIterator* self, long _Off)
+    {
+        *((long*)(self)) = (*((long*)(self)) 
+                    + (_Off * 8));
+        return self;
+    }
+
+    internal static unsafe std.ManagerControllerConstIterator* ConstructConstIterator(std.ManagerControllerConstIterator* self, CRemoteRunTimeManagerController** _Parg, std._Container_base0* _Pvector)
+    {
+        *((long*)(self)) = ((long)(_Parg));
+        return self;
+    }
+
+    internal static unsafe std.ManagerControllerVectorValue* GetVectorValueFromBase(std.ManagerControllerVectorAlloc* self)
+    {
+        return ((std.ManagerControllerVectorValue*)(self));
+    }
+
+    internal static unsafe std.ManagerControllerVectorValue* GetPairValueFromPair(std.ManagerControllerCompressedPair* self)
+    {
+        return ((std.ManagerControllerVectorValue*)(self));
+    }
+
+    internal static unsafe void VerifyOffset(std.ManagerControllerConstIterator* self, long _Off)
+    {
+    }
+
+    internal static unsafe std.ManagerControllerVectorValue* AddressOfValue(std.ManagerControllerVectorValue* _Val)
     {
         return _Val;
     }
@@ -959,7 +961,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static unsafe void DestroyElement(std.io* allocator, CRemoteRunTimeManagerController** _Ptr)
+    internal static unsafe void DestroyElement(std.ManagerControllerAllocator* allocator, CRemoteRunTimeManagerController** _Ptr)
     {
     }
 
@@ -968,44 +970,44 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal static unsafe void ConstructElement(std.io* allocator, CRemoteRunTimeManagerController** _Ptr, CRemoteRunTimeManagerController** value)
+    internal static unsafe void ConstructElement(std.ManagerControllerAllocator* allocator, CRemoteRunTimeManagerController** _Ptr, CRemoteRunTimeManagerController** value)
     {
         *((long*)(_Ptr)) = *((long*)(value));
     }
 
-    internal static unsafe void DestroyRangeWithAllocator(CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, std.io* _Al)
+    internal static unsafe void DestroyRangeWithAllocator(CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, std.ManagerControllerAllocator* _Al)
     {
     }
 
-    internal static unsafe void MoveRange(std.ij* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest)
+    internal static unsafe void MoveRange(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest)
     {
-        gzy(_First, _Last, _Dest, ((std.io*)(self)));
+        ManagerControllerUninitializedMove(_First, _Last, _Dest, ((std.ManagerControllerAllocator*)(self)));
     }
 
-    internal static unsafe CRemoteRunTimeManagerController** MoveRangeAndReturn(std.ij* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest)
+    internal static unsafe CRemoteRunTimeManagerController** MoveRangeAndReturn(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest)
     {
-        return gzy(_First, _Last, _Dest, ((std.io*)(self)));
+        return ManagerControllerUninitializedMove(_First, _Last, _Dest, ((std.ManagerControllerAllocator*)(self)));
     }
 
-    internal static unsafe ulong VectorMaxSize(std.ij* self)
+    internal static unsafe ulong VectorMaxSize(std.ManagerControllerVector* self)
     {
         return 2305843009213693951;
     }
 
-    internal static unsafe CRemoteRunTimeManagerController** AllocateElements(std.io* self, ulong _Count)
+    internal static unsafe CRemoteRunTimeManagerController** AllocateElements(std.ManagerControllerAllocator* self, ulong _Count)
     {
-        // The product wraps for counts above 2305843009213693951 (ulong.MaxValue / 8); for
-        // example, a count of 2^61 gives 0 bytes. Such counts are sent to hai with ulong.MaxValue
-        // instead of the wrapped size.
+        // The product wraps for counts above 2305843009213693951 (ulong.MaxValue / 8); for example,
+        // a count of 2^61 gives 0 bytes. Such counts are sent to AllocateAlignedBytes with
+        // ulong.MaxValue instead of the wrapped size.
         ulong _Bytes = (_Count * 8);
         void* _Block;
         if ((_Count > 2305843009213693951))
         {
-            _Block = hai(ulong.MaxValue);
+            _Block = AllocateAlignedBytes(ulong.MaxValue);
         }
         else if ((_Bytes >= 4096))
         {
-            _Block = hai(_Bytes);
+            _Block = AllocateAlignedBytes(_Bytes);
         }
         else if ((_Bytes != 0))
         {
@@ -1019,32 +1021,32 @@ internal partial class Module1
         return ((CRemoteRunTimeManagerController**)(_Block));
     }
 
-    internal static unsafe std.io* SelectAllocator(std.io* self)
+    internal static unsafe std.ManagerControllerAllocator* SelectAllocator(std.ManagerControllerAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe ulong AllocatorMaxSize(std.io* allocator)
+    internal static unsafe ulong AllocatorMaxSize(std.ManagerControllerAllocator* allocator)
     {
         return 2305843009213693951;
     }
 
-    internal static unsafe std.io* GetVectorAllocatorFromBase(std.il* self)
+    internal static unsafe std.ManagerControllerAllocator* GetVectorAllocatorFromBase(std.ManagerControllerVectorAlloc* self)
     {
-        return ((std.io*)(self));
+        return ((std.ManagerControllerAllocator*)(self));
     }
 
-    internal static unsafe void MoveRangeTagged(std.ij* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest, std.ig tag)
+    internal static unsafe void MoveRangeTagged(std.ManagerControllerVector* self, CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest, std.OverloadTag tag)
     {
-        gzy(_First, _Last, _Dest, ((std.io*)(self)));
+        ManagerControllerUninitializedMove(_First, _Last, _Dest, ((std.ManagerControllerAllocator*)(self)));
     }
 
-    internal static unsafe std.io* GetPairAllocatorFromPair(std.ip* self)
+    internal static unsafe std.ManagerControllerAllocator* GetPairAllocatorFromPair(std.ManagerControllerCompressedPair* self)
     {
-        return ((std.io*)(self));
+        return ((std.ManagerControllerAllocator*)(self));
     }
 
-    internal static unsafe void DestroyRangeTagged(CRemoteRunTimeManagerController** first, CRemoteRunTimeManagerController** last, std.io* allocator, std.ig tag)
+    internal static unsafe void DestroyRangeTagged(CRemoteRunTimeManagerController** first, CRemoteRunTimeManagerController** last, std.ManagerControllerAllocator* allocator, std.OverloadTag tag)
     {
     }
 
@@ -1094,11 +1096,11 @@ internal partial class Module1
 
     internal static unsafe void* AllocateRawBytes(ulong _Bytes)
     {
-        // Same split as the element allocators: 4096 bytes or more goes to hai, 1 to 4095 to @new,
-        // and 0 returns null.
+        // Same split as the element allocators: 4096 bytes or more goes to AllocateAlignedBytes, 1
+        // to 4095 to @new, and 0 returns null.
         if ((_Bytes >= 4096))
         {
-            return hai(_Bytes);
+            return AllocateAlignedBytes(_Bytes);
         }
 
         if ((_Bytes != 0))
@@ -1109,7 +1111,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void* hai(ulong _Bytes)
+    internal static unsafe void* AllocateAlignedBytes(ulong _Bytes)
     {
         // Large blocks are aligned to 32: 39 more bytes leave room to round up and to keep the
         // block's start in the 8 bytes just before the returned address.
@@ -1183,45 +1185,45 @@ internal partial class Module1
         return _Len;
     }
 
-    internal static unsafe void DestroyBuffer(std.jt._Bxty* self)
+    internal static unsafe void DestroyBuffer(std.WideStringValue._Bxty* self)
     {
     }
 
-    internal static unsafe std.jt* GetStringValue(std.jr* self)
+    internal static unsafe std.WideStringValue* GetStringValue(std.WideStringAlloc* self)
     {
-        return ((std.jt*)(self));
+        return ((std.WideStringValue*)(self));
     }
 
-    internal static unsafe std.ju* GetStringAllocator(std.jr* self)
+    internal static unsafe std.WideCharAllocator* GetStringAllocator(std.WideStringAlloc* self)
     {
-        return ((std.ju*)(self));
+        return ((std.WideCharAllocator*)(self));
     }
 
-    internal static unsafe void ConstructStringBase(std.jr* self, std.ju* _Al)
+    internal static unsafe void ConstructStringBase(std.WideStringAlloc* self, std.WideCharAllocator* _Al)
     {
     }
 
-    internal static unsafe std.jt* GetStringPairValue(std.js* self)
+    internal static unsafe std.WideStringValue* GetStringPairValue(std.WideStringCompressedPair* self)
     {
-        return ((std.jt*)(self));
+        return ((std.WideStringValue*)(self));
     }
 
-    internal static unsafe std.ju* GetStringPairAllocator(std.js* self)
+    internal static unsafe std.WideCharAllocator* GetStringPairAllocator(std.WideStringCompressedPair* self)
     {
-        return ((std.ju*)(self));
+        return ((std.WideCharAllocator*)(self));
     }
 
-    internal static unsafe std.jt* GetStringValueFromBase(std.jr* self)
+    internal static unsafe std.WideStringValue* GetStringValueFromBase(std.WideStringAlloc* self)
     {
-        return ((std.jt*)(self));
+        return ((std.WideStringValue*)(self));
     }
 
-    internal static unsafe std.ju* GetStringAllocatorFromBase(std.jr* self)
+    internal static unsafe std.WideCharAllocator* GetStringAllocatorFromBase(std.WideStringAlloc* self)
     {
-        return ((std.ju*)(self));
+        return ((std.WideCharAllocator*)(self));
     }
 
-    internal static unsafe void DestroyStringBase(std.jr* self)
+    internal static unsafe void DestroyStringBase(std.WideStringAlloc* self)
     {
     }
 
@@ -1253,14 +1255,14 @@ internal partial class Module1
         return ((char*)(memmove(_First1, _First2, (_Count * 2))));
     }
 
-    internal static unsafe std.jt* GetPairStringValue(std.js* self)
+    internal static unsafe std.WideStringValue* GetPairStringValue(std.WideStringCompressedPair* self)
     {
-        return ((std.jt*)(self));
+        return ((std.WideStringValue*)(self));
     }
 
-    internal static unsafe std.ju* GetPairStringAllocator(std.js* self)
+    internal static unsafe std.WideCharAllocator* GetPairStringAllocator(std.WideStringCompressedPair* self)
     {
-        return ((std.ju*)(self));
+        return ((std.WideCharAllocator*)(self));
     }
 
     internal static unsafe int LongToWideString(int _Value, a.jw* _Buffer, int _Radix)
@@ -1270,7 +1272,7 @@ internal partial class Module1
         return _ltow_s(_Value, ((char*)(_Buffer)), 33, _Radix);
     }
 
-    internal static unsafe std.jq* AddressOfStringValue(std.jq* _Val)
+    internal static unsafe std.WideString* AddressOfStringValue(std.WideString* _Val)
     {
         return _Val;
     }
@@ -1280,7 +1282,7 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal static unsafe void PropagateAllocator(std.ju* _Left, std.ju* _Right)
+    internal static unsafe void PropagateAllocator(std.WideCharAllocator* _Left, std.WideCharAllocator* _Right)
     {
     }
 
@@ -1289,29 +1291,30 @@ internal partial class Module1
         return _Val;
     }
 
-    internal static unsafe void DestroyCharPointer(std.ju* allocator, char** _Ptr)
+    internal static unsafe void DestroyCharPointer(std.WideCharAllocator* allocator, char** _Ptr)
     {
     }
 
-    internal static unsafe ulong StringMaxSize(std.jq* self)
+    internal static unsafe ulong StringMaxSize(std.WideString* self)
     {
         // One below the char allocator limit of 2^63−1.
         return 9223372036854775806;
     }
 
-    internal static unsafe char* AllocateChars(std.ju* self, ulong _Count)
+    internal static unsafe char* AllocateChars(std.WideCharAllocator* self, ulong _Count)
     {
-        // Two bytes per char. Counts above 2^63−1 would wrap, so they are sent to hai with
-        // ulong.MaxValue. 2048 chars (4096 bytes) is the smallest request that goes to hai.
+        // Two bytes per char. Counts above 2^63−1 would wrap, so they are sent to
+        // AllocateAlignedBytes with ulong.MaxValue. 2048 chars (4096 bytes) is the smallest request
+        // that goes to AllocateAlignedBytes.
         ulong _Bytes = (_Count * 2);
         void* _Block;
         if ((_Count > 9223372036854775807))
         {
-            _Block = hai(ulong.MaxValue);
+            _Block = AllocateAlignedBytes(ulong.MaxValue);
         }
         else if ((_Bytes >= 4096))
         {
-            _Block = hai(_Bytes);
+            _Block = AllocateAlignedBytes(_Bytes);
         }
         else if ((_Bytes != 0))
         {
@@ -1325,26 +1328,26 @@ internal partial class Module1
         return ((char*)(_Block));
     }
 
-    internal static unsafe std.ju* SelectStringAllocator(std.ju* self)
+    internal static unsafe std.WideCharAllocator* SelectStringAllocator(std.WideCharAllocator* self)
     {
         return self;
     }
 
-    internal static unsafe std.jt._Bxty* AddressOfBuffer(std.jt._Bxty* self)
+    internal static unsafe std.WideStringValue._Bxty* AddressOfBuffer(std.WideStringValue._Bxty* self)
     {
         return self;
     }
 
-    internal static unsafe ulong CharAllocatorMaxSize(std.ju* allocator)
+    internal static unsafe ulong CharAllocatorMaxSize(std.WideCharAllocator* allocator)
     {
         return 9223372036854775807;
     }
 
-    internal static unsafe void PropagateAllocator(std.ju* left, std.ju* right, std.jo tag)
+    internal static unsafe void PropagateAllocator(std.WideCharAllocator* left, std.WideCharAllocator* right, std.jo tag)
     {
     }
 
-    internal static unsafe void ConstructCharPointer(std.ju* allocator, char** _Ptr, char** value)
+    internal static unsafe void ConstructCharPointer(std.WideCharAllocator* allocator, char** _Ptr, char** value)
     {
         *((long*)(_Ptr)) = *((long*)(value));
     }

@@ -59,39 +59,40 @@ internal unsafe partial class Module1
 	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
 
 	/// <summary>
-	/// The per-process exit list, kept like the app-domain one: ayk and ayo hold its encoded begin
-	/// and end, ayl its capacity.
+	/// The per-process exit list, kept like the app-domain one: __onexitbegin_m and __onexitend_m
+	/// hold its encoded begin and end, __exit_list_size its capacity.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* ayk;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
 	[FixedAddressValueType]
-	internal static unsafe delegate*<void>* ayo;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
 	[FixedAddressValueType]
-	internal static ulong ayl;
+	internal static ulong __exit_list_size;
 
 	/// <summary>
 	/// Set once by the first DomainUnload, so later unload events run nothing.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static int avz;
+	internal static int uninitializeStarted;
 
 	/// <summary>
-	/// awg: per-process start-up done; awm and awj: native start-up done, awj also asking for the
-	/// native exit at unload; awk: the native flag the reset clears.
+	/// isPerProcessInitialized: per-process start-up done; isNativeInitialized and needsNativeExit:
+	/// native start-up done, needsNativeExit also asking for the native exit at unload; nativeFlag:
+	/// the native flag the reset clears.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static bool awg;
+	internal static bool isPerProcessInitialized;
 
 	[FixedAddressValueType]
-	internal static bool awm;
+	internal static bool isNativeInitialized;
 
 	[FixedAddressValueType]
-	internal static bool awj;
+	internal static bool needsNativeExit;
 
 	[FixedAddressValueType]
-	internal static bool awk;
+	internal static bool nativeFlag;
 
 	/// <summary>
 	/// The reason of a DllMain call in progress; uint.MaxValue while there is none.
@@ -321,7 +322,7 @@ internal unsafe partial class Module1
 
 	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void DestroyBuffer(std.jr* p0);
+	internal static extern void DestroyBuffer(std.WideStringAlloc* p0);
 
 	/// <summary>
 	/// The radix must lie in 2..36, and the buffer size is counted in characters including the
@@ -586,11 +587,11 @@ internal unsafe partial class Module1
 
 	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void FilesystemPath_Destruct(std.filesystem.afb* p0);
+	internal static extern void FilesystemPath_Destruct(std.filesystem.path* p0);
 
 	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern std.filesystem.afb* FilesystemPath_CopyConstruct(std.filesystem.afb* p0, std.filesystem.afb* p1);
+	internal static extern std.filesystem.path* FilesystemPath_CopyConstruct(std.filesystem.path* p0, std.filesystem.path* p1);
 
 	/// <summary>
 	/// The same flag rule applies: the flag must agree with how the object was allocated.
@@ -601,7 +602,7 @@ internal unsafe partial class Module1
 
 	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
-	internal static extern void* StdJq_DeletingDestruct(std.jq* p0, uint p1);
+	internal static extern void* StdJq_DeletingDestruct(std.WideString* p0, uint p1);
 
 	[DllImport(NativeRuntime, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]

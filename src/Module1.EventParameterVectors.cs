@@ -32,7 +32,7 @@ internal partial class Module1
 			// small size and a buffer too short for _Count elements. For example,
 			// 768614336404564651 elements of 24 bytes wrap to 8 bytes.
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -50,7 +50,7 @@ internal partial class Module1
 		{
 			// Exactly 4096 bytes already takes this path. For example, 171 elements of 24 bytes
 			// (4104 bytes) come here, while 170 (4080 bytes) go to @new.
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnProfileEventDoneParameter*)ptr;
 	}
@@ -80,7 +80,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 48-byte elements. The bound 384307168202282325 is ulong.MaxValue / 48, and
-	/// counts of 86 or more (4128 bytes) go to hai.
+	/// counts of 86 or more (4128 bytes) go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnSyncPointReachedParameter* irp(std.qt* s, ulong _Count)
 	{
@@ -89,7 +89,7 @@ internal partial class Module1
 		if (384307168202282325uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -104,7 +104,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnSyncPointReachedParameter*)ptr;
 	}
@@ -131,7 +131,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 32-byte elements. The bound 576460752303423487 is ulong.MaxValue / 32, and
-	/// 128 elements (exactly 4096 bytes) already go to hai.
+	/// 128 elements (exactly 4096 bytes) already go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnPullOrPlugEventDoneParameter* iry(std.qv* s, ulong _Count)
 	{
@@ -140,7 +140,7 @@ internal partial class Module1
 		if (576460752303423487uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -155,7 +155,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnPullOrPlugEventDoneParameter*)ptr;
 	}
@@ -182,7 +182,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 36-byte elements. The bound 512409557603043100 is ulong.MaxValue / 36, and
-	/// 114 elements (4104 bytes) go to hai.
+	/// 114 elements (4104 bytes) go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnProcessEventDoneParameter* ish(std.qx* s, ulong _Count)
 	{
@@ -191,7 +191,7 @@ internal partial class Module1
 		if (512409557603043100uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -206,7 +206,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnProcessEventDoneParameter*)ptr;
 	}
@@ -233,7 +233,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 28-byte elements. The bound 658812288346769700 is ulong.MaxValue / 28, and
-	/// 147 elements (4116 bytes) go to hai.
+	/// 147 elements (4116 bytes) go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnAlarmNotificationDoneParameter* isq(std.qz* s, ulong _Count)
 	{
@@ -242,7 +242,7 @@ internal partial class Module1
 		if (658812288346769700uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -257,7 +257,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnAlarmNotificationDoneParameter*)ptr;
 	}
@@ -289,7 +289,7 @@ internal partial class Module1
 		if (288086332985219uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -304,7 +304,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnDataRecordWriteParameter*)ptr;
 	}
@@ -339,7 +339,7 @@ internal partial class Module1
 		if (576460752303423487uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -354,7 +354,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnDataRecordReadParameter*)ptr;
 	}
@@ -389,7 +389,7 @@ internal partial class Module1
 		if (658812288346769700uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -404,7 +404,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnLedChangedParameter*)ptr;
 	}
@@ -431,7 +431,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 20-byte elements. The bound 922337203685477580 is ulong.MaxValue / 20, and
-	/// 205 elements (4100 bytes) go to hai.
+	/// 205 elements (4100 bytes) go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnConfigurationChangingParameter* iua(std.rh* s, ulong _Count)
 	{
@@ -440,7 +440,7 @@ internal partial class Module1
 		if (922337203685477580uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -455,7 +455,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnConfigurationChangingParameter*)ptr;
 	}
@@ -482,7 +482,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same scheme for 40-byte elements. The bound 461168601842738790 is ulong.MaxValue / 40, and
-	/// 103 elements (4120 bytes) go to hai.
+	/// 103 elements (4120 bytes) go to AllocateAlignedBytes.
 	/// </summary>
 	internal static unsafe SOnInstanceConfigurationChangedParameter* iuj(std.rj* s, ulong _Count)
 	{
@@ -491,7 +491,7 @@ internal partial class Module1
 		if (461168601842738790uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -506,7 +506,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnInstanceConfigurationChangedParameter*)ptr;
 	}
@@ -541,7 +541,7 @@ internal partial class Module1
 		if (658812288346769700uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -556,7 +556,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnOperatingStateChangedParameter*)ptr;
 	}
@@ -591,7 +591,7 @@ internal partial class Module1
 		if (461168601842738790uL < _Count)
 		{
 			num = ulong.MaxValue;
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		else if (4096 > num)
 		{
@@ -606,7 +606,7 @@ internal partial class Module1
 		}
 		else
 		{
-			ptr = hai(num);
+			ptr = AllocateAlignedBytes(num);
 		}
 		return (SOnEndOfCycleParameter*)ptr;
 	}
@@ -636,7 +636,7 @@ internal partial class Module1
 	/// <summary>
 	/// __unnamed003 is never read. Only the cast s and the three element pointers reach iwz.
 	/// </summary>
-	internal static unsafe void ive(std.pq* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.ig __unnamed003)
+	internal static unsafe void ive(std.pq* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.OverloadTag __unnamed003)
 	{
 		iwz(_First, _Last, _Dest, (std.qj*)s);
 	}
@@ -654,7 +654,7 @@ internal partial class Module1
 	/// <summary>
 	/// Same shape as ive. The tag argument is ignored, and s is passed on as std.ql*.
 	/// </summary>
-	internal static unsafe void ivg(std.pr* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivg(std.pr* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixc(_First, _Last, _Dest, (std.ql*)s);
 	}
@@ -669,7 +669,7 @@ internal partial class Module1
 		return (std.qn*)s;
 	}
 
-	internal static unsafe void ivi(std.ps* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivi(std.ps* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixf(_First, _Last, _Dest, (std.qn*)s);
 	}
@@ -684,7 +684,7 @@ internal partial class Module1
 		return (std.qp*)s;
 	}
 
-	internal static unsafe void ivk(std.pt* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivk(std.pt* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixi(_First, _Last, _Dest, (std.qp*)s);
 	}
@@ -699,7 +699,7 @@ internal partial class Module1
 		return (std.qr*)s;
 	}
 
-	internal static unsafe void ivm(std.pu* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivm(std.pu* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixk(_First, _Last, _Dest, (std.qr*)s);
 	}
@@ -714,7 +714,7 @@ internal partial class Module1
 		return (std.qt*)s;
 	}
 
-	internal static unsafe void ivo(std.pv* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivo(std.pv* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixm(_First, _Last, _Dest, (std.qt*)s);
 	}
@@ -729,7 +729,7 @@ internal partial class Module1
 		return (std.qv*)s;
 	}
 
-	internal static unsafe void ivq(std.pw* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivq(std.pw* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixo(_First, _Last, _Dest, (std.qv*)s);
 	}
@@ -744,7 +744,7 @@ internal partial class Module1
 		return (std.qx*)s;
 	}
 
-	internal static unsafe void ivs(std.px* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivs(std.px* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixr(_First, _Last, _Dest, (std.qx*)s);
 	}
@@ -759,7 +759,7 @@ internal partial class Module1
 		return (std.qz*)s;
 	}
 
-	internal static unsafe void ivu(std.py* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivu(std.py* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixu(_First, _Last, _Dest, (std.qz*)s);
 	}
@@ -774,7 +774,7 @@ internal partial class Module1
 		return (std.rb*)s;
 	}
 
-	internal static unsafe void ivw(std.pz* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivw(std.pz* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixw(_First, _Last, _Dest, (std.rb*)s);
 	}
@@ -789,7 +789,7 @@ internal partial class Module1
 		return (std.rd*)s;
 	}
 
-	internal static unsafe void ivy(std.qa* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void ivy(std.qa* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		ixz(_First, _Last, _Dest, (std.rd*)s);
 	}
@@ -804,7 +804,7 @@ internal partial class Module1
 		return (std.rf*)s;
 	}
 
-	internal static unsafe void iwa(std.qb* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void iwa(std.qb* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		iyb(_First, _Last, _Dest, (std.rf*)s);
 	}
@@ -819,7 +819,7 @@ internal partial class Module1
 		return (std.rh*)s;
 	}
 
-	internal static unsafe void iwc(std.qc* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void iwc(std.qc* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		iyd(_First, _Last, _Dest, (std.rh*)s);
 	}
@@ -834,7 +834,7 @@ internal partial class Module1
 		return (std.rj*)s;
 	}
 
-	internal static unsafe void iwe(std.qd* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void iwe(std.qd* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		iyg(_First, _Last, _Dest, (std.rj*)s);
 	}
@@ -849,7 +849,7 @@ internal partial class Module1
 		return (std.rl*)s;
 	}
 
-	internal static unsafe void iwg(std.qe* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void iwg(std.qe* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		iyj(_First, _Last, _Dest, (std.rl*)s);
 	}
@@ -864,7 +864,7 @@ internal partial class Module1
 		return (std.rn*)s;
 	}
 
-	internal static unsafe void iwi(std.qf* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.ig __unnamed003)
+	internal static unsafe void iwi(std.qf* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.OverloadTag __unnamed003)
 	{
 		iyl(_First, _Last, _Dest, (std.rn*)s);
 	}
@@ -953,70 +953,70 @@ internal partial class Module1
 	/// The body is empty, so nothing happens per element on this path and _Al and _Tag are not
 	/// read.
 	/// </summary>
-	internal static unsafe void iwj(SInternalTagInfo* _First, SInternalTagInfo* _Last, std.qj* _Al, std.ig _Tag)
+	internal static unsafe void iwj(SInternalTagInfo* _First, SInternalTagInfo* _Last, std.qj* _Al, std.OverloadTag _Tag)
 	{
 	}
 
 	/// <summary>
 	/// Also has an empty body; the range is left as it is.
 	/// </summary>
-	internal static unsafe void iwk(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, std.ql* _Al, std.ig _Tag)
+	internal static unsafe void iwk(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, std.ql* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwl(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, std.qn* _Al, std.ig _Tag)
+	internal static unsafe void iwl(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, std.qn* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwm(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, std.qp* _Al, std.ig _Tag)
+	internal static unsafe void iwm(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, std.qp* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwn(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, std.qr* _Al, std.ig _Tag)
+	internal static unsafe void iwn(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, std.qr* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwo(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, std.qt* _Al, std.ig _Tag)
+	internal static unsafe void iwo(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, std.qt* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwp(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, std.qv* _Al, std.ig _Tag)
+	internal static unsafe void iwp(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, std.qv* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwq(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, std.qx* _Al, std.ig _Tag)
+	internal static unsafe void iwq(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, std.qx* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwr(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, std.qz* _Al, std.ig _Tag)
+	internal static unsafe void iwr(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, std.qz* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iws(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, std.rb* _Al, std.ig _Tag)
+	internal static unsafe void iws(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, std.rb* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwt(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, std.rd* _Al, std.ig _Tag)
+	internal static unsafe void iwt(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, std.rd* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwu(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, std.rf* _Al, std.ig _Tag)
+	internal static unsafe void iwu(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, std.rf* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwv(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, std.rh* _Al, std.ig _Tag)
+	internal static unsafe void iwv(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, std.rh* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iww(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, std.rj* _Al, std.ig _Tag)
+	internal static unsafe void iww(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, std.rj* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwx(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, std.rl* _Al, std.ig _Tag)
+	internal static unsafe void iwx(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, std.rl* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwy(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, std.rn* _Al, std.ig _Tag)
+	internal static unsafe void iwy(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, std.rn* _Al, std.OverloadTag _Tag)
 	{
 	}
 

@@ -17,13 +17,13 @@ partial class  Module1
 
 	internal static unsafe void SubmoduleUmoveIfNoexcept(std.SubmoduleVector* vector, CIOSubmodule** first, CIOSubmodule** last, CIOSubmodule** destination)
 	{
-		// krr receives the vector's own address as its allocator argument.
-		krr(first, last, destination, (std.SubmoduleAllocator*)vector);
+		// SubmoduleUninitializedMove receives the vector's own address as its allocator argument.
+		SubmoduleUninitializedMove(first, last, destination, (std.SubmoduleAllocator*)vector);
 	}
 
 	internal static unsafe CIOSubmodule** SubmoduleUmove(std.SubmoduleVector* vector, CIOSubmodule** first, CIOSubmodule** last, CIOSubmodule** destination)
 	{
-		return krr(first, last, destination, (std.SubmoduleAllocator*)vector);
+		return SubmoduleUninitializedMove(first, last, destination, (std.SubmoduleAllocator*)vector);
 	}
 
 	internal static unsafe ulong SubmoduleVectorMaxSize(std.SubmoduleVector* vector)
@@ -38,16 +38,16 @@ partial class  Module1
 		// This product wraps when count exceeds 2^61 - 1; the first branch below keeps the wrapped
 		// size from being used.
 		ulong size = count * 8ul;
-		// Requests of 4096 bytes or more go to hai and smaller non-zero ones go to @new. A count
-		// of zero returns null without allocating, so callers must accept null for an empty
-		// buffer.
+		// Requests of 4096 bytes or more go to AllocateAlignedBytes and smaller non-zero ones go to
+		// @new. A count of zero returns null without allocating, so callers must accept null for an
+		// empty buffer.
 		void* memory;
-		// An oversized count asks hai for ulong.MaxValue bytes instead of the wrapped size. For
-		// example, 2^61 elements would otherwise wrap to a request of 0 bytes.
+		// An oversized count asks AllocateAlignedBytes for ulong.MaxValue bytes instead of the
+		// wrapped size. For example, 2^61 elements would otherwise wrap to a request of 0 bytes.
 		if (2305843009213693951ul < count)
-			memory = hai(ulong.MaxValue);
+			memory = AllocateAlignedBytes(ulong.MaxValue);
 		else if (size >= 4096ul)
-			memory = hai(size);
+			memory = AllocateAlignedBytes(size);
 		else if (size != 0ul)
 			memory = @new(size);
 		else
@@ -74,7 +74,7 @@ partial class  Module1
 
 	internal static unsafe void SubmoduleUmoveIfNoexceptTagged(std.SubmoduleVector* vector, CIOSubmodule** first, CIOSubmodule** last, CIOSubmodule** destination, std.MoveTag tag)
 	{
-		krr(first, last, destination, (std.SubmoduleAllocator*)vector);
+		SubmoduleUninitializedMove(first, last, destination, (std.SubmoduleAllocator*)vector);
 	}
 
 	internal static unsafe std.SubmoduleAllocator* SubmodulePairGetFirstConst(std.SubmoduleCompressedPair* pair)
@@ -121,12 +121,12 @@ partial class  Module1
 
 	internal static unsafe void DevicePushBack(std.DeviceVector* vector, CIODevice** value)
 	{
-		ksd(vector, value);
+		DeviceEmplaceBack(vector, value);
 	}
 
 	internal static unsafe void DeviceVectorDestroy(std.DeviceVector* vector)
 	{
-		ksn(vector);
+		DeviceTidy(vector);
 	}
 
 	internal static unsafe CIODevice*** DeviceFirst(std.DeviceVectorAlloc* vectorAlloc)
@@ -207,12 +207,12 @@ partial class  Module1
 
 	internal static unsafe void DeviceUmoveIfNoexcept(std.DeviceVector* vector, CIODevice** first, CIODevice** last, CIODevice** destination)
 	{
-		kto(first, last, destination, (std.DeviceAllocator*)vector);
+		DeviceUninitializedMove(first, last, destination, (std.DeviceAllocator*)vector);
 	}
 
 	internal static unsafe CIODevice** DeviceUmove(std.DeviceVector* vector, CIODevice** first, CIODevice** last, CIODevice** destination)
 	{
-		return kto(first, last, destination, (std.DeviceAllocator*)vector);
+		return DeviceUninitializedMove(first, last, destination, (std.DeviceAllocator*)vector);
 	}
 
 	internal static unsafe ulong DeviceVectorMaxSize(std.DeviceVector* vector)
@@ -225,9 +225,9 @@ partial class  Module1
 		ulong size = count * 8ul;
 		void* memory;
 		if (2305843009213693951ul < count)
-			memory = hai(ulong.MaxValue);
+			memory = AllocateAlignedBytes(ulong.MaxValue);
 		else if (size >= 4096ul)
-			memory = hai(size);
+			memory = AllocateAlignedBytes(size);
 		else if (size != 0ul)
 			memory = @new(size);
 		else
@@ -252,7 +252,7 @@ partial class  Module1
 
 	internal static unsafe void DeviceUmoveIfNoexceptTagged(std.DeviceVector* vector, CIODevice** first, CIODevice** last, CIODevice** destination, std.MoveTag tag)
 	{
-		kto(first, last, destination, (std.DeviceAllocator*)vector);
+		DeviceUninitializedMove(first, last, destination, (std.DeviceAllocator*)vector);
 	}
 
 	internal static unsafe std.DeviceAllocator* DevicePairGetFirstConst(std.DeviceCompressedPair* pair)
@@ -293,12 +293,12 @@ partial class  Module1
 
 	internal static unsafe void ConfigurationPushBack(std.ConfigurationVector* vector, CIOSubmoduleConfiguration** value)
 	{
-		kua(vector, value);
+		ConfigurationEmplaceBack(vector, value);
 	}
 
 	internal static unsafe void ConfigurationVectorDestroy(std.ConfigurationVector* vector)
 	{
-		kuk(vector);
+		ConfigurationTidy(vector);
 	}
 
 	internal static unsafe CIOSubmoduleConfiguration*** ConfigurationFirst(std.ConfigurationVectorAlloc* vectorAlloc)
@@ -374,12 +374,12 @@ partial class  Module1
 
 	internal static unsafe void ConfigurationUmoveIfNoexcept(std.ConfigurationVector* vector, CIOSubmoduleConfiguration** first, CIOSubmoduleConfiguration** last, CIOSubmoduleConfiguration** destination)
 	{
-		kvl(first, last, destination, (std.ConfigurationAllocator*)vector);
+		ConfigurationUninitializedMove(first, last, destination, (std.ConfigurationAllocator*)vector);
 	}
 
 	internal static unsafe CIOSubmoduleConfiguration** ConfigurationUmove(std.ConfigurationVector* vector, CIOSubmoduleConfiguration** first, CIOSubmoduleConfiguration** last, CIOSubmoduleConfiguration** destination)
 	{
-		return kvl(first, last, destination, (std.ConfigurationAllocator*)vector);
+		return ConfigurationUninitializedMove(first, last, destination, (std.ConfigurationAllocator*)vector);
 	}
 
 	internal static unsafe ulong ConfigurationVectorMaxSize(std.ConfigurationVector* vector)
@@ -396,9 +396,9 @@ partial class  Module1
 		ulong size = count * 8ul;
 		void* memory;
 		if (2305843009213693951ul < count)
-			memory = hai(ulong.MaxValue);
+			memory = AllocateAlignedBytes(ulong.MaxValue);
 		else if (size >= 4096ul)
-			memory = hai(size);
+			memory = AllocateAlignedBytes(size);
 		else if (size != 0ul)
 			memory = @new(size);
 		else
@@ -423,7 +423,7 @@ partial class  Module1
 
 	internal static unsafe void ConfigurationUmoveIfNoexceptTagged(std.ConfigurationVector* vector, CIOSubmoduleConfiguration** first, CIOSubmoduleConfiguration** last, CIOSubmoduleConfiguration** destination, std.MoveTag tag)
 	{
-		kvl(first, last, destination, (std.ConfigurationAllocator*)vector);
+		ConfigurationUninitializedMove(first, last, destination, (std.ConfigurationAllocator*)vector);
 	}
 
 	internal static unsafe std.ConfigurationAllocator* ConfigurationPairGetFirstConst(std.ConfigurationCompressedPair* pair)

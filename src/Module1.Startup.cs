@@ -22,7 +22,7 @@ internal partial class Module1
 	/// <summary>
 	/// Whether the module has per-process start-up work: it has.
 	/// </summary>
-	internal static bool gvq()
+	internal static bool HasPerProcessInitialization()
 	{
 		return true;
 	}
@@ -30,20 +30,20 @@ internal partial class Module1
 	/// <summary>
 	/// Whether the module has native start-up work: it has.
 	/// </summary>
-	internal static bool gvr()
+	internal static bool HasNativeInitialization()
 	{
 		return true;
 	}
 
-	internal static unsafe void gwi(b.LanguageSupport* self)
+	internal static unsafe void InitializeModule(b.LanguageSupport* self)
 	{
 		if (IsInitializationNeeded())
 		{
 			_initatexit_m();
 			__scrt_current_native_startup_state = __scrt_native_startup_state.initialized;
-			awj = true;
-			awm = true;
-			awg = true;
+			needsNativeExit = true;
+			isNativeInitialized = true;
+			isPerProcessInitialized = true;
 		}
 		_initatexit_app_domain();
 		InitializeDefaultAppDomain(self);
@@ -51,7 +51,7 @@ internal partial class Module1
 		moduleState = 1;
 	}
 
-	internal static void gvu()
+	internal static void SetDefaultDomainInitialized()
 	{
 		isDefaultDomain = true;
 	}
@@ -59,7 +59,7 @@ internal partial class Module1
 	/// <summary>
 	/// The module destructors.
 	/// </summary>
-	internal static unsafe void gwl()
+	internal static unsafe void RunModuleDestructors()
 	{
 		NativeExitCallback(null);
 	}
@@ -71,7 +71,7 @@ internal partial class Module1
 
 	internal static unsafe void _exit_callback()
 	{
-		RunExitList(ref ayk, ref ayo);
+		RunExitList(ref __onexitbegin_m, ref __onexitend_m);
 	}
 
 	/// <summary>
@@ -97,18 +97,18 @@ internal partial class Module1
 		UninitializeLock();
 	}
 
-	internal static unsafe void gwy(object value)
+	internal static unsafe void StoreLockObject(object value)
 	{
 		exitLock = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 	}
 
-	internal static object gwz()
+	internal static object GetLockObject()
 	{
 		ValueType handle = GetLockHandle();
 		return handle == null ? null : ((GCHandle)handle).Target;
 	}
 
-	internal static unsafe void gxa()
+	internal static unsafe void FreeLockHandle()
 	{
 		((GCHandle)GetLockHandle()).Free();
 		exitLock = null;

@@ -135,157 +135,157 @@ internal partial class Module1
 		return (SOnStatusEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CRemoteRunTimeManagerInterface** hkj(CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest, std.lv* _Al)
+	internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceUninitializedMove(CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest, std.ManagerInterfaceAllocator* _Al)
 	{
 		return (CRemoteRunTimeManagerInterface**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CRemoteInstanceController** hkl(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest, std.ly* _Al)
+	internal static unsafe CRemoteInstanceController** RemoteInstanceUninitializedMove(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest, std.RemoteInstanceAllocator* _Al)
 	{
 		return (CRemoteInstanceController**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnConnectionLostParameter* hkn(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest, std.ma* _Al)
+	internal static unsafe SOnConnectionLostParameter* ConnectionLostUninitializedMove(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest, std.ConnectionLostAllocator* _Al)
 	{
 		return (SOnConnectionLostParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CIOSubmodule** krr(CIOSubmodule** _First, CIOSubmodule** _Last, CIOSubmodule** _Dest, std.SubmoduleAllocator* _Al)
+	internal static unsafe CIOSubmodule** SubmoduleUninitializedMove(CIOSubmodule** _First, CIOSubmodule** _Last, CIOSubmodule** _Dest, std.SubmoduleAllocator* _Al)
 	{
 		return (CIOSubmodule**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CIODevice** kto(CIODevice** _First, CIODevice** _Last, CIODevice** _Dest, std.DeviceAllocator* _Al)
+	internal static unsafe CIODevice** DeviceUninitializedMove(CIODevice** _First, CIODevice** _Last, CIODevice** _Dest, std.DeviceAllocator* _Al)
 	{
 		return (CIODevice**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CIOSubmoduleConfiguration** kvl(CIOSubmoduleConfiguration** _First, CIOSubmoduleConfiguration** _Last, CIOSubmoduleConfiguration** _Dest, std.ConfigurationAllocator* _Al)
+	internal static unsafe CIOSubmoduleConfiguration** ConfigurationUninitializedMove(CIOSubmoduleConfiguration** _First, CIOSubmoduleConfiguration** _Last, CIOSubmoduleConfiguration** _Dest, std.ConfigurationAllocator* _Al)
 	{
 		return (CIOSubmoduleConfiguration**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe CRemoteRunTimeManagerController** gzy(CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest, std.io* _Al)
+	internal static unsafe CRemoteRunTimeManagerController** ManagerControllerUninitializedMove(CRemoteRunTimeManagerController** _First, CRemoteRunTimeManagerController** _Last, CRemoteRunTimeManagerController** _Dest, std.ManagerControllerAllocator* _Al)
 	{
 		return (CRemoteRunTimeManagerController**)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe void hey(std.lp* s, CRemoteRunTimeManagerInterface** _Val)
+	internal static unsafe void ManagerInterfaceEmplaceBack(std.ManagerInterfaceVector* s, CRemoteRunTimeManagerInterface** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void hfj(std.lr* s, CRemoteInstanceController** _Val)
+	internal static unsafe void RemoteInstanceEmplaceBack(std.RemoteInstanceVector* s, CRemoteInstanceController** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void hfq(std.ls* s, SOnConnectionLostParameter* _Val)
+	internal static unsafe void ConnectionLostEmplaceBack(std.ConnectionLostVector* s, SOnConnectionLostParameter* _Val)
 	{
 		PushBackElement(s, _Val, 1ul);
 	}
 
-	internal static unsafe void hlt(std.ni* s, CLocalInstanceController** _Val)
+	internal static unsafe void LocalInstanceEmplaceBack(std.LocalInstanceVector* s, CLocalInstanceController** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void hma(std.nk* s, SOnAutodiscoverParameter* _Val)
+	internal static unsafe void AutodiscoverEmplaceBack(std.AutodiscoverVector* s, SOnAutodiscoverParameter* _Val)
 	{
 		PushBackElement(s, _Val, 48ul);
 	}
 
-	internal static unsafe void hmh(std.nl* s, SOnRemoteScanParameter* _Val)
+	internal static unsafe void RemoteScanEmplaceBack(std.RemoteScanVector* s, SOnRemoteScanParameter* _Val)
 	{
 		PushBackElement(s, _Val, 48ul);
 	}
 
-	internal static unsafe void hmo(std.nm* s, SOnStartProcessingParameter* _Val)
+	internal static unsafe void StartProcessingEmplaceBack(std.StartProcessingVector* s, SOnStartProcessingParameter* _Val)
 	{
 		PushBackElement(s, _Val, 16ul);
 	}
 
-	internal static unsafe void hmv(std.nn* s, SOnRunTimeManagerLostParameter* _Val)
+	internal static unsafe void RunTimeManagerLostEmplaceBack(std.RunTimeManagerLostVector* s, SOnRunTimeManagerLostParameter* _Val)
 	{
 		PushBackElement(s, _Val, 1ul);
 	}
 
-	internal static unsafe void hnc(std.no* s, SOnRuntimeConfigurationChangedParameter* _Val)
+	internal static unsafe void RuntimeConfigurationChangedEmplaceBack(std.RuntimeConfigurationChangedVector* s, SOnRuntimeConfigurationChangedParameter* _Val)
 	{
 		PushBackElement(s, _Val, 16ul);
 	}
 
-	internal static unsafe void gyc(std.ij* s, CRemoteRunTimeManagerController** _Val)
+	internal static unsafe void ManagerControllerEmplaceBack(std.ManagerControllerVector* s, CRemoteRunTimeManagerController** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void ksd(std.DeviceVector* s, CIODevice** _Val)
+	internal static unsafe void DeviceEmplaceBack(std.DeviceVector* s, CIODevice** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void kua(std.ConfigurationVector* s, CIOSubmoduleConfiguration** _Val)
+	internal static unsafe void ConfigurationEmplaceBack(std.ConfigurationVector* s, CIOSubmoduleConfiguration** _Val)
 	{
 		PushBackElement(s, _Val, 8ul);
 	}
 
-	internal static unsafe void hgd(std.lp* s)
+	internal static unsafe void ManagerInterfaceTidy(std.ManagerInterfaceVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hgp(std.lr* s)
+	internal static unsafe void RemoteInstanceTidy(std.RemoteInstanceVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hgx(std.ls* s)
+	internal static unsafe void ConnectionLostTidy(std.ConnectionLostVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hnp(std.ni* s)
+	internal static unsafe void LocalInstanceTidy(std.LocalInstanceVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hnx(std.nk* s)
+	internal static unsafe void AutodiscoverTidy(std.AutodiscoverVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hoe(std.nl* s)
+	internal static unsafe void RemoteScanTidy(std.RemoteScanVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hol(std.nm* s)
+	internal static unsafe void StartProcessingTidy(std.StartProcessingVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hos(std.nn* s)
+	internal static unsafe void RunTimeManagerLostTidy(std.RunTimeManagerLostVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void hoz(std.no* s)
+	internal static unsafe void RuntimeConfigurationChangedTidy(std.RuntimeConfigurationChangedVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void gyp(std.ij* s)
+	internal static unsafe void ManagerControllerTidy(std.ManagerControllerVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void ksn(std.DeviceVector* s)
+	internal static unsafe void DeviceTidy(std.DeviceVector* s)
 	{
 		TidyElements(s);
 	}
 
-	internal static unsafe void kuk(std.ConfigurationVector* s)
+	internal static unsafe void ConfigurationTidy(std.ConfigurationVector* s)
 	{
 		TidyElements(s);
 	}

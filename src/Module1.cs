@@ -397,7 +397,7 @@ internal partial class Module1 {
     /// Checks only the two counts. A cchDest of zero or above cchMax yields a negative error code;
     /// anything else yields zero. pszDest is never read, so a null destination passes this check.
     /// </summary>
-    internal static unsafe int hck(char* pszDest, ulong cchDest, ulong cchMax) {
+    internal static unsafe int ValidateDestinationLength(char* pszDest, ulong cchDest, ulong cchMax) {
         int result;
         if (cchDest == 0ul || cchDest > cchMax) {
             result = -2147024809;
@@ -406,30 +406,31 @@ internal partial class Module1 {
         }
         return result;
     }
-    internal static ulong hcm(ulong _Count) {
+    internal static ulong GetSizeOfByteElements(ulong _Count) {
         return _Count;
     }
     /// <summary>
     /// The synchronizer is passed to FunctionSynchronizer_Destruct as its CAPIFunctionSynchronizer
-    /// base pointer; hdd does the same for CRemoveInterfaceSynchronizer.
+    /// base pointer; RemoteRemoveInterfaceSynchronizerDestruct does the same for
+    /// CRemoveInterfaceSynchronizer.
     /// </summary>
-    internal static unsafe void hcx(
+    internal static unsafe void DisconnectSynchronizerDestruct(
         CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
         FunctionSynchronizer_Destruct((CAPIFunctionSynchronizer*)s);
     }
-    internal static unsafe void hdd(CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
+    internal static unsafe void RemoteRemoveInterfaceSynchronizerDestruct(CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
         FunctionSynchronizer_Destruct((CAPIFunctionSynchronizer*)s);
     }
     /// <summary>
     /// Hands s to FunctionSynchronizer_Construct as the base type and returns the same pointer so
     /// the call can be chained.
     /// </summary>
-    internal static unsafe CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* hdf(
+    internal static unsafe CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* DisconnectSynchronizerConstruct(
         CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer* s) {
         FunctionSynchronizer_Construct((CAPIFunctionSynchronizer*)s);
         return s;
     }
-    internal static unsafe CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* hdg(
+    internal static unsafe CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* RemoteRemoveInterfaceSynchronizerConstruct(
         CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer* s) {
         FunctionSynchronizer_Construct((CAPIFunctionSynchronizer*)s);
         return s;
@@ -439,7 +440,7 @@ internal partial class Module1 {
     /// set; other bits are ignored. The return value is always the incoming s, so after a delete it
     /// may only be compared, never dereferenced.
     /// </summary>
-    internal static unsafe void* hdi(CRemoteInstanceController* s, uint A_0) {
+    internal static unsafe void* RemoteInstanceControllerDeletingDestruct(CRemoteInstanceController* s, uint A_0) {
         RemoteInstanceController_Destruct(s);
         if ((A_0 & 1) != 0u) {
             delete(s);
@@ -447,11 +448,11 @@ internal partial class Module1 {
         return s;
     }
     /// <summary>
-    /// Has the same preconditions as hdp: out_InstanceInterface must be non-null and must point to
-    /// a zero slot, or e_InvalidParameter is returned and hem is never called. in_Name is passed on
-    /// unchecked.
+    /// Has the same preconditions as RemoteManagerRegisterInstance: out_InstanceInterface must be
+    /// non-null and must point to a zero slot, or e_InvalidParameter is returned and
+    /// RuntimeManagerFindInstance is never called. in_Name is passed on unchecked.
     /// </summary>
-    internal static unsafe ERuntimeErrorCode hdj(CRemoteRunTimeManagerController* s,
+    internal static unsafe ERuntimeErrorCode RemoteManagerFindInstanceByName(CRemoteRunTimeManagerController* s,
         char* in_Name, IInstance** out_InstanceInterface) {
         ERuntimeErrorCode result;
         if (out_InstanceInterface == null) {
@@ -462,17 +463,17 @@ internal partial class Module1 {
             if (*(long*)out_InstanceInterface != 0) {
                 result = ERuntimeErrorCode.e_InvalidParameter;
             } else {
-                result = hem(s, -1, in_Name, out_InstanceInterface);
+                result = RuntimeManagerFindInstance(s, -1, in_Name, out_InstanceInterface);
             }
         }
         return result;
     }
     /// <summary>
-    /// Returns e_InvalidParameter without calling hel if out_InstanceInterface is null or its
-    /// target slot is not already zero. In that case nothing is loaded and the slot is left
-    /// untouched.
+    /// Returns e_InvalidParameter without calling RuntimeManagerRegisterInstance if
+    /// out_InstanceInterface is null or its target slot is not already zero. In that case nothing
+    /// is loaded and the slot is left untouched.
     /// </summary>
-    internal static unsafe ERuntimeErrorCode hdp(CRemoteRunTimeManagerController* s,
+    internal static unsafe ERuntimeErrorCode RemoteManagerRegisterInstance(CRemoteRunTimeManagerController* s,
         char* in_VplcDll, char* in_InstanceName, IInstance** out_InstanceInterface) {
         ERuntimeErrorCode result;
         if (out_InstanceInterface == null) {
@@ -481,23 +482,24 @@ internal partial class Module1 {
             if (*(long*)out_InstanceInterface != 0) {
                 result = ERuntimeErrorCode.e_InvalidParameter;
             } else {
-                // hel takes the instance name before the DLL path, which is the reverse of this
-                // method's parameter order. The CPU type is fixed to e_CPU1500 here and is not
-                // taken from the caller.
-                result = hel(s, in_InstanceName, in_VplcDll, ECPUType.e_CPU1500, out_InstanceInterface);
+                // RuntimeManagerRegisterInstance takes the instance name before the DLL path, which
+                // is the reverse of this method's parameter order. The CPU type is fixed to
+                // e_CPU1500 here and is not taken from the caller.
+                result = RuntimeManagerRegisterInstance(s, in_InstanceName, in_VplcDll, ECPUType.e_CPU1500, out_InstanceInterface);
             }
         }
         return result;
     }
-    internal static unsafe void heb(CRemoteRunTimeManagerController* s) {
-        hds(s, 0L);
+    internal static unsafe void RemoteManagerDisconnect(CRemoteRunTimeManagerController* s) {
+        RuntimeManagerDisconnect(s, 0L);
     }
     /// <summary>
-    /// Returns true when hep returns zero or more; any negative result reads as false.
+    /// Returns true when RuntimeManagerIndexOfInstance returns zero or more; any negative result
+    /// reads as false.
     /// </summary>
-    internal static unsafe bool heo(CRemoteRunTimeManagerController* s, sbyte in_ID) {
+    internal static unsafe bool RemoteManagerIsInstanceRegistered(CRemoteRunTimeManagerController* s, sbyte in_ID) {
         int result;
-        if (hep(s, in_ID) < 0) {
+        if (RuntimeManagerIndexOfInstance(s, in_ID) < 0) {
             result = 0;
         } else {
             result = 1;
@@ -507,7 +509,7 @@ internal partial class Module1 {
     /// <summary>
     /// in_Index is ignored and nothing changes.
     /// </summary>
-    internal static unsafe void heq(CRemoteRunTimeManagerController* s, int in_Index) {
+    internal static unsafe void RemoteManagerIgnoreIndex(CRemoteRunTimeManagerController* s, int in_Index) {
         return;
     }
     /// <summary>
@@ -515,62 +517,62 @@ internal partial class Module1 {
     /// bytes of s. The result is begin + _Pos * 8, with no bounds check. Example: _Pos 3 gives
     /// begin + 24.
     /// </summary>
-    internal static unsafe CRemoteRunTimeManagerInterface** hes(std.lp* s, ulong _Pos) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceVectorAt(std.ManagerInterfaceVector* s, ulong _Pos) {
         return (CRemoteRunTimeManagerInterface**)((long)(_Pos * 8ul) + *(long*)s);
     }
     /// <summary>
     /// Copies the container's begin pointer into t as an iterator, and returns t so the call can be
     /// chained.
     /// </summary>
-    internal static unsafe std.lo* heu(std.lp* s, std.lo* t) {
+    internal static unsafe std.ManagerInterfaceIterator* ManagerInterfaceBegin(std.ManagerInterfaceVector* s, std.ManagerInterfaceIterator* t) {
         *(long*)t = *(long*)s;
         return t;
     }
-    internal static unsafe void hex(std.lp* s, CRemoteRunTimeManagerInterface** _Val) {
-        hey(s, _Val);
+    internal static unsafe void ManagerInterfacePushBack(std.ManagerInterfaceVector* s, CRemoteRunTimeManagerInterface** _Val) {
+        ManagerInterfaceEmplaceBack(s, _Val);
     }
-    internal static unsafe void hfa(std.lp* s) {
-        hgd(s);
+    internal static unsafe void ManagerInterfaceVectorDestroy(std.ManagerInterfaceVector* s) {
+        ManagerInterfaceTidy(s);
     }
-    internal static unsafe CRemoteInstanceController** hfd(std.lr* s, ulong _Pos) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceVectorAt(std.RemoteInstanceVector* s, ulong _Pos) {
         return (CRemoteInstanceController**)((long)(_Pos * 8ul) + *(long*)s);
     }
-    internal static unsafe std.lq* hff(std.lr* s, std.lq* t) {
+    internal static unsafe std.RemoteInstanceIterator* RemoteInstanceBegin(std.RemoteInstanceVector* s, std.RemoteInstanceIterator* t) {
         *(long*)t = *(long*)s;
         return t;
     }
-    internal static unsafe void hfi(std.lr* s, CRemoteInstanceController** _Val) {
-        hfj(s, _Val);
+    internal static unsafe void RemoteInstancePushBack(std.RemoteInstanceVector* s, CRemoteInstanceController** _Val) {
+        RemoteInstanceEmplaceBack(s, _Val);
     }
-    internal static unsafe void hfl(std.lr* s) {
-        hgp(s);
+    internal static unsafe void RemoteInstanceVectorDestroy(std.RemoteInstanceVector* s) {
+        RemoteInstanceTidy(s);
     }
     /// <summary>
     /// _Pos is added unscaled here, so each SOnConnectionLostParameter is addressed one byte apart.
-    /// This matches hju allocating _Count bytes and hko returning the raw byte difference. Example:
-    /// _Pos 5 gives begin + 5.
+    /// This matches ConnectionLostAllocate allocating _Count bytes and ConnectionLostDistance
+    /// returning the raw byte difference. Example: _Pos 5 gives begin + 5.
     /// </summary>
-    internal static unsafe SOnConnectionLostParameter* hfn(std.ls* s, ulong _Pos) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostVectorAt(std.ConnectionLostVector* s, ulong _Pos) {
         return (SOnConnectionLostParameter*)(*(long*)s + (long)_Pos);
     }
-    internal static unsafe void hfp(std.ls* s, SOnConnectionLostParameter* _Val) {
-        hfq(s, _Val);
+    internal static unsafe void ConnectionLostPushBack(std.ConnectionLostVector* s, SOnConnectionLostParameter* _Val) {
+        ConnectionLostEmplaceBack(s, _Val);
     }
-    internal static unsafe void hfs(std.ls* s) {
-        hgx(s);
+    internal static unsafe void ConnectionLostVectorDestroy(std.ConnectionLostVector* s) {
+        ConnectionLostTidy(s);
     }
     /// <summary>
     /// Moves the stored pointer by _Off slots of 8 bytes each; a negative _Off moves it back.
     /// Example: _Off -2 subtracts 16.
     /// </summary>
-    internal static unsafe std.lo* hfu(std.lo* s, long _Off) {
+    internal static unsafe std.ManagerInterfaceIterator* ManagerInterfaceIteratorAdvance(std.ManagerInterfaceIterator* s, long _Off) {
         *(long*)s = *(long*)s + _Off * 8;
         return s;
     }
     /// <summary>
     /// _Pvector is ignored; the iterator holds only the raw pointer.
     /// </summary>
-    internal static unsafe std.lo* hfv(std.lo* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.ManagerInterfaceIterator* ManagerInterfaceIteratorConstruct(std.ManagerInterfaceIterator* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
         *(long*)s = (long)_Parg;
         return s;
     }
@@ -578,218 +580,219 @@ internal partial class Module1 {
     /// These casts keep the same address: the first 8 bytes of s are read as the pointer to the
     /// first slot.
     /// </summary>
-    internal static unsafe CRemoteRunTimeManagerInterface*** hfx(std.lt* s) {
+    internal static unsafe CRemoteRunTimeManagerInterface*** ManagerInterfaceFirst(std.ManagerInterfaceVectorAlloc* s) {
         return (CRemoteRunTimeManagerInterface***)s;
     }
-    internal static unsafe CRemoteRunTimeManagerInterface*** mvk(std.lt* s) {
+    internal static unsafe CRemoteRunTimeManagerInterface*** ManagerInterfaceFirstConst(std.ManagerInterfaceVectorAlloc* s) {
         return (CRemoteRunTimeManagerInterface***)s;
     }
-    internal static unsafe std.lu* hfy(std.lt* s) {
-        return (std.lu*)s;
+    internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfaceGetData(std.ManagerInterfaceVectorAlloc* s) {
+        return (std.ManagerInterfaceVectorValue*)s;
     }
-    internal static unsafe std.lv* hfz(std.lt* s) {
-        return (std.lv*)s;
+    internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfaceVectorAllocGetAllocator(std.ManagerInterfaceVectorAlloc* s) {
+        return (std.ManagerInterfaceAllocator*)s;
     }
-    internal static unsafe void hga(std.lt* s) {
+    internal static unsafe void ManagerInterfaceOrphanAll(std.ManagerInterfaceVectorAlloc* s) {
         return;
     }
     /// <summary>
     /// Takes a range but does nothing with it. The slots hold plain pointers, so dropping them
     /// needs no per-element work.
     /// </summary>
-    internal static unsafe void hgc(std.lp* s, CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1) {
+    internal static unsafe void ManagerInterfaceOrphanRange(std.ManagerInterfaceVector* s, CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1) {
         return;
     }
-    internal static unsafe void hge(std.lp* s,
+    internal static unsafe void ManagerInterfaceDestroy(std.ManagerInterfaceVector* s,
         CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last) {
         return;
     }
-    internal static unsafe std.lq* hgg(std.lq* s, long _Off) {
+    internal static unsafe std.RemoteInstanceIterator* RemoteInstanceIteratorAdvance(std.RemoteInstanceIterator* s, long _Off) {
         *(long*)s = *(long*)s + _Off * 8;
         return s;
     }
-    internal static unsafe std.lq* hgh(std.lq* s,
+    internal static unsafe std.RemoteInstanceIterator* RemoteInstanceIteratorConstruct(std.RemoteInstanceIterator* s,
         CRemoteInstanceController** _Parg, std._Container_base0* _Pvector) {
         *(long*)s = (long)_Parg;
         return s;
     }
-    internal static unsafe CRemoteInstanceController*** hgj(std.lw* s) {
+    internal static unsafe CRemoteInstanceController*** RemoteInstanceFirst(std.RemoteInstanceVectorAlloc* s) {
         return (CRemoteInstanceController***)s;
     }
-    internal static unsafe CRemoteInstanceController*** mvo(std.lw* s) {
+    internal static unsafe CRemoteInstanceController*** RemoteInstanceFirstConst(std.RemoteInstanceVectorAlloc* s) {
         return (CRemoteInstanceController***)s;
     }
-    internal static unsafe std.lx* hgk(std.lw* s) {
-        return (std.lx*)s;
+    internal static unsafe std.RemoteInstanceVectorValue* RemoteInstanceGetData(std.RemoteInstanceVectorAlloc* s) {
+        return (std.RemoteInstanceVectorValue*)s;
     }
-    internal static unsafe std.ly* hgl(std.lw* s) {
-        return (std.ly*)s;
+    internal static unsafe std.RemoteInstanceAllocator* RemoteInstanceVectorAllocGetAllocator(std.RemoteInstanceVectorAlloc* s) {
+        return (std.RemoteInstanceAllocator*)s;
     }
-    internal static unsafe void hgm(std.lw* s) {
+    internal static unsafe void RemoteInstanceOrphanAll(std.RemoteInstanceVectorAlloc* s) {
         return;
     }
-    internal static unsafe void hgo(std.lr* s, CRemoteInstanceController** A_0, CRemoteInstanceController** A_1) {
+    internal static unsafe void RemoteInstanceOrphanRange(std.RemoteInstanceVector* s, CRemoteInstanceController** A_0, CRemoteInstanceController** A_1) {
         return;
     }
-    internal static unsafe void hgq(std.lr* s,
+    internal static unsafe void RemoteInstanceDestroy(std.RemoteInstanceVector* s,
         CRemoteInstanceController** _First, CRemoteInstanceController** _Last) {
         return;
     }
-    internal static unsafe SOnConnectionLostParameter** hgt(std.lz* s) {
+    internal static unsafe SOnConnectionLostParameter** ConnectionLostFirst(std.ConnectionLostVectorAlloc* s) {
         return (SOnConnectionLostParameter**)s;
     }
-    internal static unsafe SOnConnectionLostParameter** mvs(std.lz* s) {
+    internal static unsafe SOnConnectionLostParameter** ConnectionLostFirstConst(std.ConnectionLostVectorAlloc* s) {
         return (SOnConnectionLostParameter**)s;
     }
-    internal static unsafe std.ma* hgu(std.lz* s) {
-        return (std.ma*)s;
+    internal static unsafe std.ConnectionLostAllocator* ConnectionLostVectorAllocGetAllocator(std.ConnectionLostVectorAlloc* s) {
+        return (std.ConnectionLostAllocator*)s;
     }
-    internal static unsafe void hgw(std.ls* s, SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1) {
+    internal static unsafe void ConnectionLostOrphanRange(std.ConnectionLostVector* s, SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1) {
         return;
     }
-    internal static unsafe std.lu* hgz(std.mb* s) {
-        return (std.lu*)s;
+    internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfacePairGetSecond(std.ManagerInterfaceCompressedPair* s) {
+        return (std.ManagerInterfaceVectorValue*)s;
     }
-    internal static unsafe std.lv* hha(std.mb* s) {
-        return (std.lv*)s;
+    internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfacePairGetFirst(std.ManagerInterfaceCompressedPair* s) {
+        return (std.ManagerInterfaceAllocator*)s;
     }
-    internal static unsafe std.lm* hhb(std.lm* s, long _Off) {
+    internal static unsafe std.ManagerInterfaceConstIterator* ManagerInterfaceConstIteratorAdvance(std.ManagerInterfaceConstIterator* s, long _Off) {
         *(long*)s = *(long*)s + _Off * 8;
         return s;
     }
-    internal static unsafe std.lm* hhc(std.lm* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.ManagerInterfaceConstIterator* ManagerInterfaceConstIteratorConstruct(std.ManagerInterfaceConstIterator* s, CRemoteRunTimeManagerInterface** _Parg, std._Container_base0* _Pvector) {
         *(long*)s = (long)_Parg;
         return s;
     }
-    internal static unsafe std.lu* mvl(std.lt* s) {
-        return (std.lu*)s;
+    internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfaceGetDataConst(std.ManagerInterfaceVectorAlloc* s) {
+        return (std.ManagerInterfaceVectorValue*)s;
     }
-    internal static unsafe std.lx* hhg(std.mc* s) {
-        return (std.lx*)s;
+    internal static unsafe std.RemoteInstanceVectorValue* RemoteInstancePairGetSecond(std.RemoteInstanceCompressedPair* s) {
+        return (std.RemoteInstanceVectorValue*)s;
     }
-    internal static unsafe std.ly* hhh(std.mc* s) {
-        return (std.ly*)s;
+    internal static unsafe std.RemoteInstanceAllocator* RemoteInstancePairGetFirst(std.RemoteInstanceCompressedPair* s) {
+        return (std.RemoteInstanceAllocator*)s;
     }
-    internal static unsafe std.ln* hhi(std.ln* s, long _Off) {
+    internal static unsafe std.RemoteInstanceConstIterator* RemoteInstanceConstIteratorAdvance(std.RemoteInstanceConstIterator* s, long _Off) {
         *(long*)s = *(long*)s + _Off * 8;
         return s;
     }
-    internal static unsafe std.ln* hhj(std.ln* s, CRemoteInstanceController** _Parg, std._Container_base0* _Pvector) {
+    internal static unsafe std.RemoteInstanceConstIterator* RemoteInstanceConstIteratorConstruct(std.RemoteInstanceConstIterator* s, CRemoteInstanceController** _Parg, std._Container_base0* _Pvector) {
         *(long*)s = (long)_Parg;
         return s;
     }
-    internal static unsafe std.lx* mvp(std.lw* s) {
-        return (std.lx*)s;
+    internal static unsafe std.RemoteInstanceVectorValue* RemoteInstanceGetDataConst(std.RemoteInstanceVectorAlloc* s) {
+        return (std.RemoteInstanceVectorValue*)s;
     }
-    internal static unsafe std.ma* hhn(std.md* s) {
-        return (std.ma*)s;
+    internal static unsafe std.ConnectionLostAllocator* ConnectionLostPairGetFirst(std.ConnectionLostCompressedPair* s) {
+        return (std.ConnectionLostAllocator*)s;
     }
-    internal static unsafe std.me* hhp(std.lz* s) {
-        return (std.me*)s;
+    internal static unsafe std.ConnectionLostVectorValue* ConnectionLostGetData(std.ConnectionLostVectorAlloc* s) {
+        return (std.ConnectionLostVectorValue*)s;
     }
-    internal static unsafe std.me* mwc(std.lz* s) {
-        return (std.me*)s;
+    internal static unsafe std.ConnectionLostVectorValue* ConnectionLostGetDataConst(std.ConnectionLostVectorAlloc* s) {
+        return (std.ConnectionLostVectorValue*)s;
     }
-    internal static unsafe void hhq(std.lz* s) {
+    internal static unsafe void ConnectionLostOrphanAll(std.ConnectionLostVectorAlloc* s) {
         return;
     }
-    internal static unsafe void hhr(std.ls* s,
+    internal static unsafe void ConnectionLostDestroy(std.ConnectionLostVector* s,
         SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last) {
         return;
     }
-    internal static unsafe std.lu* mvu(std.mb* s) {
-        return (std.lu*)s;
+    internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfacePairGetSecondConst(std.ManagerInterfaceCompressedPair* s) {
+        return (std.ManagerInterfaceVectorValue*)s;
     }
-    internal static unsafe void hhu(std.lm* s, long _Off) {
+    internal static unsafe void ManagerInterfaceConstIteratorVerifyOffset(std.ManagerInterfaceConstIterator* s, long _Off) {
         return;
     }
-    internal static unsafe std.lx* mvx(std.mc* s) {
-        return (std.lx*)s;
+    internal static unsafe std.RemoteInstanceVectorValue* RemoteInstancePairGetSecondConst(std.RemoteInstanceCompressedPair* s) {
+        return (std.RemoteInstanceVectorValue*)s;
     }
-    internal static unsafe void hhv(std.ln* s, long _Off) {
+    internal static unsafe void RemoteInstanceConstIteratorVerifyOffset(std.RemoteInstanceConstIterator* s, long _Off) {
         return;
     }
-    internal static unsafe std.me* hhw(std.md* s) {
-        return (std.me*)s;
+    internal static unsafe std.ConnectionLostVectorValue* ConnectionLostPairGetSecond(std.ConnectionLostCompressedPair* s) {
+        return (std.ConnectionLostVectorValue*)s;
     }
-    internal static unsafe std.me* mwd(std.md* s) {
-        return (std.me*)s;
+    internal static unsafe std.ConnectionLostVectorValue* ConnectionLostPairGetSecondConst(std.ConnectionLostCompressedPair* s) {
+        return (std.ConnectionLostVectorValue*)s;
     }
-    internal static unsafe std.lu* hhx(std.lu* _Val) {
+    internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfaceVectorValueAddressOf(std.ManagerInterfaceVectorValue* _Val) {
         return _Val;
     }
-    internal static unsafe CRemoteRunTimeManagerInterface** hhz(CRemoteRunTimeManagerInterface** _Ptr) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceUnfancy(CRemoteRunTimeManagerInterface** _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void hia(std.lv* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr) {
+    internal static unsafe void ManagerInterfaceAllocatorDestroy(std.ManagerInterfaceAllocator* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr) {
         return;
     }
-    internal static unsafe CRemoteRunTimeManagerInterface** hib(CRemoteRunTimeManagerInterface** _Arg) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceForward(CRemoteRunTimeManagerInterface** _Arg) {
         return _Arg;
     }
     /// <summary>
     /// Copies the 8-byte pointer value from s into slot _Ptr; the allocator argument is not used.
     /// </summary>
-    internal static unsafe void hic(std.lv* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr, CRemoteRunTimeManagerInterface** s) {
+    internal static unsafe void ManagerInterfaceAllocatorConstruct(std.ManagerInterfaceAllocator* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr, CRemoteRunTimeManagerInterface** s) {
         *(long*)_Ptr = *(long*)s;
     }
-    internal static unsafe std.lx* hie(std.lx* _Val) {
+    internal static unsafe std.RemoteInstanceVectorValue* RemoteInstanceVectorValueAddressOf(std.RemoteInstanceVectorValue* _Val) {
         return _Val;
     }
-    internal static unsafe CRemoteInstanceController** hig(CRemoteInstanceController** _Ptr) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceUnfancy(CRemoteInstanceController** _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void hih(std.ly* __unnamed000, CRemoteInstanceController** _Ptr) {
+    internal static unsafe void RemoteInstanceAllocatorDestroy(std.RemoteInstanceAllocator* __unnamed000, CRemoteInstanceController** _Ptr) {
         return;
     }
-    internal static unsafe CRemoteInstanceController** hii(CRemoteInstanceController** _Arg) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceForward(CRemoteInstanceController** _Arg) {
         return _Arg;
     }
-    internal static unsafe void hij(std.ly* __unnamed000, CRemoteInstanceController** _Ptr, CRemoteInstanceController** s) {
+    internal static unsafe void RemoteInstanceAllocatorConstruct(std.RemoteInstanceAllocator* __unnamed000, CRemoteInstanceController** _Ptr, CRemoteInstanceController** s) {
         *(long*)_Ptr = *(long*)s;
     }
-    internal static unsafe SOnConnectionLostParameter* hil(SOnConnectionLostParameter* _Arg) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostForward(SOnConnectionLostParameter* _Arg) {
         return _Arg;
     }
-    internal static unsafe SOnConnectionLostParameter* him(SOnConnectionLostParameter* _Ptr) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostUnfancy(SOnConnectionLostParameter* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void hiq(CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, std.lv* _Al) {
+    internal static unsafe void ManagerInterfaceDestroyRange(CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, std.ManagerInterfaceAllocator* _Al) {
         return;
     }
-    internal static unsafe void his(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, std.ly* _Al) {
+    internal static unsafe void RemoteInstanceDestroyRange(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, std.RemoteInstanceAllocator* _Al) {
         return;
     }
-    internal static unsafe void hiu(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, std.ma* _Al) {
+    internal static unsafe void ConnectionLostDestroyRange(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, std.ConnectionLostAllocator* _Al) {
         return;
     }
     /// <summary>
-    /// hiz and hja make the same hkj call with s viewed as its allocator; hiz drops the result,
-    /// while hja returns it.
+    /// ManagerInterfaceUmoveIfNoexcept and ManagerInterfaceUmove make the same
+    /// ManagerInterfaceUninitializedMove call with s viewed as its allocator;
+    /// ManagerInterfaceUmoveIfNoexcept drops the result, while ManagerInterfaceUmove returns it.
     /// </summary>
-    internal static unsafe void hiz(std.lp* s,
+    internal static unsafe void ManagerInterfaceUmoveIfNoexcept(std.ManagerInterfaceVector* s,
         CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest) {
-        hkj(_First, _Last, _Dest, (std.lv*)s);
+        ManagerInterfaceUninitializedMove(_First, _Last, _Dest, (std.ManagerInterfaceAllocator*)s);
     }
-    internal static unsafe CRemoteRunTimeManagerInterface** hja(std.lp* s,
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceUmove(std.ManagerInterfaceVector* s,
         CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest) {
-        return hkj(_First, _Last, _Dest, (std.lv*)s);
+        return ManagerInterfaceUninitializedMove(_First, _Last, _Dest, (std.ManagerInterfaceAllocator*)s);
     }
     /// <summary>
     /// 2305843009213693951 is 2^61 - 1, the largest count whose size at 8 bytes per slot still fits
-    /// in 64 bits. hjc treats anything above it as an overflow.
+    /// in 64 bits. ManagerInterfaceAllocate treats anything above it as an overflow.
     /// </summary>
-    internal static unsafe ulong hjb(std.lp* s) {
+    internal static unsafe ulong ManagerInterfaceVectorMaxSize(std.ManagerInterfaceVector* s) {
         return 2305843009213693951ul;
     }
-    internal static unsafe CRemoteRunTimeManagerInterface** hjc(std.lv* s, ulong _Count) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceAllocate(std.ManagerInterfaceAllocator* s, ulong _Count) {
         ulong s_1 = _Count * 8ul;
         void* result;
         if (2305843009213693951ul < _Count) {
             s_1 = ~0ul;
-            result = hai(s_1);
+            result = AllocateAlignedBytes(s_1);
         } else if (s_1 >= 4096ul) {
-            result = hai(s_1);
+            result = AllocateAlignedBytes(s_1);
         } else if (s_1 != 0ul) {
             result = @new(s_1);
         } else {
@@ -797,31 +800,32 @@ internal partial class Module1 {
         }
         return (CRemoteRunTimeManagerInterface**)result;
     }
-    internal static unsafe std.lv* hjd(std.lv* s) {
+    internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfaceAllocatorReference(std.ManagerInterfaceAllocator* s) {
         return s;
     }
-    internal static unsafe void hji(std.lr* s,
+    internal static unsafe void RemoteInstanceUmoveIfNoexcept(std.RemoteInstanceVector* s,
         CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest) {
-        hkl(_First, _Last, _Dest, (std.ly*)s);
+        RemoteInstanceUninitializedMove(_First, _Last, _Dest, (std.RemoteInstanceAllocator*)s);
     }
-    internal static unsafe CRemoteInstanceController** hjj(std.lr* s,
+    internal static unsafe CRemoteInstanceController** RemoteInstanceUmove(std.RemoteInstanceVector* s,
         CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest) {
-        return hkl(_First, _Last, _Dest, (std.ly*)s);
+        return RemoteInstanceUninitializedMove(_First, _Last, _Dest, (std.RemoteInstanceAllocator*)s);
     }
-    internal static unsafe ulong hjk(std.lr* s) {
+    internal static unsafe ulong RemoteInstanceVectorMaxSize(std.RemoteInstanceVector* s) {
         return 2305843009213693951ul;
     }
     /// <summary>
-    /// Uses the same size rules and thresholds as hjc, for CRemoteInstanceController* slots.
+    /// Uses the same size rules and thresholds as ManagerInterfaceAllocate, for
+    /// CRemoteInstanceController* slots.
     /// </summary>
-    internal static unsafe CRemoteInstanceController** hjl(std.ly* s, ulong _Count) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceAllocate(std.RemoteInstanceAllocator* s, ulong _Count) {
         ulong s_1 = _Count * 8ul;
         void* result;
         if (2305843009213693951ul < _Count) {
             s_1 = ~0ul;
-            result = hai(s_1);
+            result = AllocateAlignedBytes(s_1);
         } else if (s_1 >= 4096ul) {
-            result = hai(s_1);
+            result = AllocateAlignedBytes(s_1);
         } else if (s_1 != 0ul) {
             result = @new(s_1);
         } else {
@@ -829,29 +833,29 @@ internal partial class Module1 {
         }
         return (CRemoteInstanceController**)result;
     }
-    internal static unsafe std.ly* hjm(std.ly* s) {
+    internal static unsafe std.RemoteInstanceAllocator* RemoteInstanceAllocatorReference(std.RemoteInstanceAllocator* s) {
         return s;
     }
-    internal static unsafe void hjr(std.ls* s,
+    internal static unsafe void ConnectionLostUmoveIfNoexcept(std.ConnectionLostVector* s,
         SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest) {
-        hkn(_First, _Last, _Dest, (std.ma*)s);
+        ConnectionLostUninitializedMove(_First, _Last, _Dest, (std.ConnectionLostAllocator*)s);
     }
-    internal static unsafe SOnConnectionLostParameter* hjs(std.ls* s,
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostUmove(std.ConnectionLostVector* s,
         SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest) {
-        return hkn(_First, _Last, _Dest, (std.ma*)s);
+        return ConnectionLostUninitializedMove(_First, _Last, _Dest, (std.ConnectionLostAllocator*)s);
     }
     /// <summary>
     /// This list is sized in single bytes, so its limit is the largest signed 64-bit value and is
     /// not divided by an element size.
     /// </summary>
-    internal static unsafe ulong hjt(std.ls* s) {
+    internal static unsafe ulong ConnectionLostVectorMaxSize(std.ConnectionLostVector* s) {
         return 9223372036854775807ul;
     }
-    internal static unsafe SOnConnectionLostParameter* hju(std.ma* s, ulong _Count) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostAllocate(std.ConnectionLostAllocator* s, ulong _Count) {
         void* result;
         if (_Count != 0ul) {
             if (_Count >= 4096ul) {
-                result = hai(_Count);
+                result = AllocateAlignedBytes(_Count);
             } else {
                 result = @new(_Count);
             }
@@ -860,66 +864,66 @@ internal partial class Module1 {
         }
         return (SOnConnectionLostParameter*)result;
     }
-    internal static unsafe std.ma* hjv(std.ma* s) {
+    internal static unsafe std.ConnectionLostAllocator* ConnectionLostAllocatorReference(std.ConnectionLostAllocator* s) {
         return s;
     }
-    internal static unsafe ulong hjw(std.lv* A_0) {
+    internal static unsafe ulong ManagerInterfaceAllocatorMaxSize(std.ManagerInterfaceAllocator* A_0) {
         return 2305843009213693951ul;
     }
-    internal static unsafe std.lv* mvm(std.lt* s) {
-        return (std.lv*)s;
+    internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfaceVectorAllocGetAllocatorConst(std.ManagerInterfaceVectorAlloc* s) {
+        return (std.ManagerInterfaceAllocator*)s;
     }
     /// <summary>
-    /// The std.ig argument only selects this overload and is never read.
+    /// The std.OverloadTag argument only selects this overload and is never read.
     /// </summary>
-    internal static unsafe void hjx(std.lp* s,
+    internal static unsafe void ManagerInterfaceUmoveIfNoexceptTagged(std.ManagerInterfaceVector* s,
         CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, CRemoteRunTimeManagerInterface** _Dest,
-        std.ig u) {
-        hkj(_First, _Last, _Dest, (std.lv*)s);
+        std.OverloadTag u) {
+        ManagerInterfaceUninitializedMove(_First, _Last, _Dest, (std.ManagerInterfaceAllocator*)s);
     }
-    internal static unsafe ulong hjy(std.ly* A_0) {
+    internal static unsafe ulong RemoteInstanceAllocatorMaxSize(std.RemoteInstanceAllocator* A_0) {
         return 2305843009213693951ul;
     }
-    internal static unsafe std.ly* mvq(std.lw* s) {
-        return (std.ly*)s;
+    internal static unsafe std.RemoteInstanceAllocator* RemoteInstanceVectorAllocGetAllocatorConst(std.RemoteInstanceVectorAlloc* s) {
+        return (std.RemoteInstanceAllocator*)s;
     }
-    internal static unsafe void hjz(std.lr* s,
+    internal static unsafe void RemoteInstanceUmoveIfNoexceptTagged(std.RemoteInstanceVector* s,
         CRemoteInstanceController** _First, CRemoteInstanceController** _Last, CRemoteInstanceController** _Dest,
-        std.ig u) {
-        hkl(_First, _Last, _Dest, (std.ly*)s);
+        std.OverloadTag u) {
+        RemoteInstanceUninitializedMove(_First, _Last, _Dest, (std.RemoteInstanceAllocator*)s);
     }
     /// <summary>
-    /// This limit is the full unsigned range, wider than hjt's signed maximum for the same element
-    /// type.
+    /// This limit is the full unsigned range, wider than ConnectionLostVectorMaxSize's signed
+    /// maximum for the same element type.
     /// </summary>
-    internal static unsafe ulong hka(std.ma* A_0) {
+    internal static unsafe ulong ConnectionLostAllocatorMaxSize(std.ConnectionLostAllocator* A_0) {
         return ~0ul;
     }
-    internal static unsafe std.ma* mvt(std.lz* s) {
-        return (std.ma*)s;
+    internal static unsafe std.ConnectionLostAllocator* ConnectionLostVectorAllocGetAllocatorConst(std.ConnectionLostVectorAlloc* s) {
+        return (std.ConnectionLostAllocator*)s;
     }
-    internal static unsafe void hkb(std.ls* s,
+    internal static unsafe void ConnectionLostUmoveIfNoexceptTagged(std.ConnectionLostVector* s,
         SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, SOnConnectionLostParameter* _Dest,
-        std.ig u) {
-        hkn(_First, _Last, _Dest, (std.ma*)s);
+        std.OverloadTag u) {
+        ConnectionLostUninitializedMove(_First, _Last, _Dest, (std.ConnectionLostAllocator*)s);
     }
-    internal static unsafe std.lv* mvv(std.mb* s) {
-        return (std.lv*)s;
+    internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfacePairGetFirstConst(std.ManagerInterfaceCompressedPair* s) {
+        return (std.ManagerInterfaceAllocator*)s;
     }
-    internal static unsafe std.ly* mvy(std.mc* s) {
-        return (std.ly*)s;
+    internal static unsafe std.RemoteInstanceAllocator* RemoteInstancePairGetFirstConst(std.RemoteInstanceCompressedPair* s) {
+        return (std.RemoteInstanceAllocator*)s;
     }
-    internal static unsafe std.ma* mwa(std.md* s) {
-        return (std.ma*)s;
+    internal static unsafe std.ConnectionLostAllocator* ConnectionLostPairGetFirstConst(std.ConnectionLostCompressedPair* s) {
+        return (std.ConnectionLostAllocator*)s;
     }
-    internal static unsafe void hkg(
-        CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1, std.lv* A_2, std.ig A_3) {
+    internal static unsafe void ManagerInterfaceDestroyRangeTagged(
+        CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1, std.ManagerInterfaceAllocator* A_2, std.OverloadTag A_3) {
         return;
     }
-    internal static unsafe void hkh(CRemoteInstanceController** A_0, CRemoteInstanceController** A_1, std.ly* A_2, std.ig A_3) {
+    internal static unsafe void RemoteInstanceDestroyRangeTagged(CRemoteInstanceController** A_0, CRemoteInstanceController** A_1, std.RemoteInstanceAllocator* A_2, std.OverloadTag A_3) {
         return;
     }
-    internal static unsafe void hki(SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1, std.ma* A_2, std.ig A_3) {
+    internal static unsafe void ConnectionLostDestroyRangeTagged(SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1, std.ConnectionLostAllocator* A_2, std.OverloadTag A_3) {
         return;
     }
     /// <summary>
@@ -927,217 +931,218 @@ internal partial class Module1 {
     /// right by 3, which divides by 8. Example: pointers 40 bytes apart give 5. The shift is
     /// arithmetic, so a _Last before _First gives a negative count.
     /// </summary>
-    internal static unsafe long hkk(CRemoteRunTimeManagerInterface*** _First, CRemoteRunTimeManagerInterface*** _Last) {
+    internal static unsafe long ManagerInterfaceDistance(CRemoteRunTimeManagerInterface*** _First, CRemoteRunTimeManagerInterface*** _Last) {
         return *(long*)_Last - *(long*)_First >> 3;
     }
-    internal static unsafe long hkm(CRemoteInstanceController*** _First, CRemoteInstanceController*** _Last) {
+    internal static unsafe long RemoteInstanceDistance(CRemoteInstanceController*** _First, CRemoteInstanceController*** _Last) {
         return *(long*)_Last - *(long*)_First >> 3;
     }
     /// <summary>
     /// There is no shift here, since these elements are addressed one byte apart.
     /// </summary>
-    internal static unsafe long hko(SOnConnectionLostParameter** _First, SOnConnectionLostParameter** _Last) {
+    internal static unsafe long ConnectionLostDistance(SOnConnectionLostParameter** _First, SOnConnectionLostParameter** _Last) {
         return *(long*)_Last - *(long*)_First;
     }
-    internal static unsafe CRemoteRunTimeManagerInterface** hkr(CRemoteRunTimeManagerInterface** _Ptr) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceUnchecked(CRemoteRunTimeManagerInterface** _Ptr) {
         return _Ptr;
     }
     /// <summary>
     /// The count s is ignored, and _Src is returned unchanged.
     /// </summary>
-    internal static unsafe CRemoteRunTimeManagerInterface** hks(CRemoteRunTimeManagerInterface** _Src, long s) {
+    internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceRecheck(CRemoteRunTimeManagerInterface** _Src, long s) {
         return _Src;
     }
     /// <summary>
     /// Stores the raw pointer _UIt into the iterator *_It.
     /// </summary>
-    internal static unsafe void hku(CRemoteRunTimeManagerInterface*** _It, CRemoteRunTimeManagerInterface** _UIt) {
+    internal static unsafe void ManagerInterfaceSeek(CRemoteRunTimeManagerInterface*** _It, CRemoteRunTimeManagerInterface** _UIt) {
         *(long*)_It = (long)_UIt;
     }
-    internal static unsafe CRemoteInstanceController** hkv(CRemoteInstanceController** _Ptr) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceUnchecked(CRemoteInstanceController** _Ptr) {
         return _Ptr;
     }
-    internal static unsafe CRemoteInstanceController** hkw(CRemoteInstanceController** _Src, long s) {
+    internal static unsafe CRemoteInstanceController** RemoteInstanceRecheck(CRemoteInstanceController** _Src, long s) {
         return _Src;
     }
-    internal static unsafe void hky(CRemoteInstanceController*** _It, CRemoteInstanceController** _UIt) {
+    internal static unsafe void RemoteInstanceSeek(CRemoteInstanceController*** _It, CRemoteInstanceController** _UIt) {
         *(long*)_It = (long)_UIt;
     }
-    internal static unsafe SOnConnectionLostParameter* hkz(SOnConnectionLostParameter* _Ptr) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostUnchecked(SOnConnectionLostParameter* _Ptr) {
         return _Ptr;
     }
-    internal static unsafe SOnConnectionLostParameter* hla(SOnConnectionLostParameter* _Src, long s) {
+    internal static unsafe SOnConnectionLostParameter* ConnectionLostRecheck(SOnConnectionLostParameter* _Src, long s) {
         return _Src;
     }
-    internal static unsafe void hld(SOnConnectionLostParameter** _It, SOnConnectionLostParameter* _UIt) {
+    internal static unsafe void ConnectionLostSeek(SOnConnectionLostParameter** _It, SOnConnectionLostParameter* _UIt) {
         *(long*)_It = (long)_UIt;
     }
-    internal static unsafe CLocalInstanceController** hln(std.ni* s, ulong _Pos) {
+    internal static unsafe CLocalInstanceController** LocalInstanceVectorAt(std.LocalInstanceVector* s, ulong _Pos) {
         return (CLocalInstanceController**)((long)(_Pos * 8ul) + *(long*)s);
     }
-    internal static unsafe std.nh* hlp(std.ni* s, std.nh* t) {
+    internal static unsafe std.LocalInstanceIterator* LocalInstanceBegin(std.LocalInstanceVector* s, std.LocalInstanceIterator* t) {
         *(long*)t = *(long*)s;
         return t;
     }
-    internal static unsafe void hls(std.ni* s, CLocalInstanceController** _Val) {
-        hlt(s, _Val);
+    internal static unsafe void LocalInstancePushBack(std.LocalInstanceVector* s, CLocalInstanceController** _Val) {
+        LocalInstanceEmplaceBack(s, _Val);
     }
-    internal static unsafe void hlv(std.ni* s) {
-        hnp(s);
+    internal static unsafe void LocalInstanceVectorDestroy(std.LocalInstanceVector* s) {
+        LocalInstanceTidy(s);
     }
     /// <summary>
     /// Elements are 48 bytes apart, so _Pos 2 gives begin + 96. There is no bounds check.
     /// </summary>
-    internal static unsafe SOnAutodiscoverParameter* hlx(std.nk* s, ulong _Pos) {
+    internal static unsafe SOnAutodiscoverParameter* AutodiscoverVectorAt(std.AutodiscoverVector* s, ulong _Pos) {
         return (SOnAutodiscoverParameter*)((long)(_Pos * 48ul) + *(long*)s);
     }
-    internal static unsafe void hlz(std.nk* s, SOnAutodiscoverParameter* _Val) {
-        hma(s, _Val);
+    internal static unsafe void AutodiscoverPushBack(std.AutodiscoverVector* s, SOnAutodiscoverParameter* _Val) {
+        AutodiscoverEmplaceBack(s, _Val);
     }
-    internal static unsafe void hmc(std.nk* s) {
-        hnx(s);
+    internal static unsafe void AutodiscoverVectorDestroy(std.AutodiscoverVector* s) {
+        AutodiscoverTidy(s);
     }
-    internal static unsafe SOnRemoteScanParameter* hme(std.nl* s, ulong _Pos) {
+    internal static unsafe SOnRemoteScanParameter* RemoteScanVectorAt(std.RemoteScanVector* s, ulong _Pos) {
         return (SOnRemoteScanParameter*)((long)(_Pos * 48ul) + *(long*)s);
     }
-    internal static unsafe void hmg(std.nl* s, SOnRemoteScanParameter* _Val) {
-        hmh(s, _Val);
+    internal static unsafe void RemoteScanPushBack(std.RemoteScanVector* s, SOnRemoteScanParameter* _Val) {
+        RemoteScanEmplaceBack(s, _Val);
     }
-    internal static unsafe void hmj(std.nl* s) {
-        hoe(s);
+    internal static unsafe void RemoteScanVectorDestroy(std.RemoteScanVector* s) {
+        RemoteScanTidy(s);
     }
     /// <summary>
     /// Uses a 16-byte stride, so _Pos 3 gives begin + 48.
     /// </summary>
-    internal static unsafe SOnStartProcessingParameter* hml(std.nm* s, ulong _Pos) {
+    internal static unsafe SOnStartProcessingParameter* StartProcessingVectorAt(std.StartProcessingVector* s, ulong _Pos) {
         return (SOnStartProcessingParameter*)((long)(_Pos * 16ul) + *(long*)s);
     }
-    internal static unsafe void hmn(std.nm* s, SOnStartProcessingParameter* _Val) {
-        hmo(s, _Val);
+    internal static unsafe void StartProcessingPushBack(std.StartProcessingVector* s, SOnStartProcessingParameter* _Val) {
+        StartProcessingEmplaceBack(s, _Val);
     }
-    internal static unsafe void hmq(std.nm* s) {
-        hol(s);
+    internal static unsafe void StartProcessingVectorDestroy(std.StartProcessingVector* s) {
+        StartProcessingTidy(s);
     }
     /// <summary>
-    /// As with hfn, _Pos is added unscaled, one byte per SOnRunTimeManagerLostParameter.
+    /// As with ConnectionLostVectorAt, _Pos is added unscaled, one byte per
+    /// SOnRunTimeManagerLostParameter.
     /// </summary>
-    internal static unsafe SOnRunTimeManagerLostParameter* hms(std.nn* s, ulong _Pos) {
+    internal static unsafe SOnRunTimeManagerLostParameter* RunTimeManagerLostVectorAt(std.RunTimeManagerLostVector* s, ulong _Pos) {
         return (SOnRunTimeManagerLostParameter*)(*(long*)s + (long)_Pos);
     }
-    internal static unsafe void hmu(std.nn* s, SOnRunTimeManagerLostParameter* _Val) {
-        hmv(s, _Val);
+    internal static unsafe void RunTimeManagerLostPushBack(std.RunTimeManagerLostVector* s, SOnRunTimeManagerLostParameter* _Val) {
+        RunTimeManagerLostEmplaceBack(s, _Val);
     }
-    internal static unsafe void hmx(std.nn* s) {
-        hos(s);
+    internal static unsafe void RunTimeManagerLostVectorDestroy(std.RunTimeManagerLostVector* s) {
+        RunTimeManagerLostTidy(s);
     }
-    internal static unsafe SOnRuntimeConfigurationChangedParameter* hmz(std.no* s, ulong _Pos) {
+    internal static unsafe SOnRuntimeConfigurationChangedParameter* RuntimeConfigurationChangedVectorAt(std.RuntimeConfigurationChangedVector* s, ulong _Pos) {
         return (SOnRuntimeConfigurationChangedParameter*)((long)(_Pos * 16ul) + *(long*)s);
     }
-    internal static unsafe void hnb(std.no* s, SOnRuntimeConfigurationChangedParameter* _Val) {
-        hnc(s, _Val);
+    internal static unsafe void RuntimeConfigurationChangedPushBack(std.RuntimeConfigurationChangedVector* s, SOnRuntimeConfigurationChangedParameter* _Val) {
+        RuntimeConfigurationChangedEmplaceBack(s, _Val);
     }
-    internal static unsafe void hne(std.no* s) {
-        hoz(s);
+    internal static unsafe void RuntimeConfigurationChangedVectorDestroy(std.RuntimeConfigurationChangedVector* s) {
+        RuntimeConfigurationChangedTidy(s);
     }
-    internal static unsafe std.nh* hng(std.nh* s, long _Off) {
+    internal static unsafe std.LocalInstanceIterator* LocalInstanceIteratorAdvance(std.LocalInstanceIterator* s, long _Off) {
         *(long*)s = *(long*)s + _Off * 8;
         return s;
     }
-    internal static unsafe std.nh* hnh(std.nh* s,
+    internal static unsafe std.LocalInstanceIterator* LocalInstanceIteratorConstruct(std.LocalInstanceIterator* s,
         CLocalInstanceController** _Parg, std._Container_base0* _Pvector) {
         *(long*)s = (long)_Parg;
         return s;
     }
-    internal static unsafe CLocalInstanceController*** hnj(std.np* s) {
+    internal static unsafe CLocalInstanceController*** LocalInstanceFirst(std.LocalInstanceVectorAlloc* s) {
         return (CLocalInstanceController***)s;
     }
-    internal static unsafe CLocalInstanceController*** mwf(std.np* s) {
+    internal static unsafe CLocalInstanceController*** LocalInstanceFirstConst(std.LocalInstanceVectorAlloc* s) {
         return (CLocalInstanceController***)s;
     }
-    internal static unsafe std.nq* hnk(std.np* s) {
-        return (std.nq*)s;
+    internal static unsafe std.LocalInstanceVectorValue* LocalInstanceGetData(std.LocalInstanceVectorAlloc* s) {
+        return (std.LocalInstanceVectorValue*)s;
     }
-    internal static unsafe std.nr* hnl(std.np* s) {
-        return (std.nr*)s;
+    internal static unsafe std.LocalInstanceAllocator* LocalInstanceVectorAllocGetAllocator(std.LocalInstanceVectorAlloc* s) {
+        return (std.LocalInstanceAllocator*)s;
     }
-    internal static unsafe void hnm(std.np* s) {
+    internal static unsafe void LocalInstanceOrphanAll(std.LocalInstanceVectorAlloc* s) {
         return;
     }
-    internal static unsafe void hno(std.ni* s, CLocalInstanceController** A_0, CLocalInstanceController** A_1) {
+    internal static unsafe void LocalInstanceOrphanRange(std.LocalInstanceVector* s, CLocalInstanceController** A_0, CLocalInstanceController** A_1) {
         return;
     }
-    internal static unsafe void hnq(std.ni* s,
+    internal static unsafe void LocalInstanceDestroy(std.LocalInstanceVector* s,
         CLocalInstanceController** _First, CLocalInstanceController** _Last) {
         return;
     }
-    internal static unsafe SOnAutodiscoverParameter** hnt(std.ns* s) {
+    internal static unsafe SOnAutodiscoverParameter** AutodiscoverFirst(std.AutodiscoverVectorAlloc* s) {
         return (SOnAutodiscoverParameter**)s;
     }
-    internal static unsafe SOnAutodiscoverParameter** mwj(std.ns* s) {
+    internal static unsafe SOnAutodiscoverParameter** AutodiscoverFirstConst(std.AutodiscoverVectorAlloc* s) {
         return (SOnAutodiscoverParameter**)s;
     }
-    internal static unsafe std.nt* hnu(std.ns* s) {
-        return (std.nt*)s;
+    internal static unsafe std.AutodiscoverAllocator* AutodiscoverVectorAllocGetAllocator(std.AutodiscoverVectorAlloc* s) {
+        return (std.AutodiscoverAllocator*)s;
     }
-    internal static unsafe void hnw(
-        std.nk* s, SOnAutodiscoverParameter* A_0, SOnAutodiscoverParameter* A_1) {
+    internal static unsafe void AutodiscoverOrphanRange(
+        std.AutodiscoverVector* s, SOnAutodiscoverParameter* A_0, SOnAutodiscoverParameter* A_1) {
         return;
     }
-    internal static unsafe SOnRemoteScanParameter** hoa(std.nu* s) {
+    internal static unsafe SOnRemoteScanParameter** RemoteScanFirst(std.RemoteScanVectorAlloc* s) {
         return (SOnRemoteScanParameter**)s;
     }
-    internal static unsafe SOnRemoteScanParameter** mwm(std.nu* s) {
+    internal static unsafe SOnRemoteScanParameter** RemoteScanFirstConst(std.RemoteScanVectorAlloc* s) {
         return (SOnRemoteScanParameter**)s;
     }
-    internal static unsafe std.nv* hob(std.nu* s) {
-        return (std.nv*)s;
+    internal static unsafe std.RemoteScanAllocator* RemoteScanVectorAllocGetAllocator(std.RemoteScanVectorAlloc* s) {
+        return (std.RemoteScanAllocator*)s;
     }
-    internal static unsafe void hod(std.nl* s, SOnRemoteScanParameter* A_0, SOnRemoteScanParameter* A_1) {
+    internal static unsafe void RemoteScanOrphanRange(std.RemoteScanVector* s, SOnRemoteScanParameter* A_0, SOnRemoteScanParameter* A_1) {
         return;
     }
-    internal static unsafe SOnStartProcessingParameter** hoh(std.nw* s) {
+    internal static unsafe SOnStartProcessingParameter** StartProcessingFirst(std.StartProcessingVectorAlloc* s) {
         return (SOnStartProcessingParameter**)s;
     }
-    internal static unsafe SOnStartProcessingParameter** mwp(std.nw* s) {
+    internal static unsafe SOnStartProcessingParameter** StartProcessingFirstConst(std.StartProcessingVectorAlloc* s) {
         return (SOnStartProcessingParameter**)s;
     }
-    internal static unsafe std.nx* hoi(std.nw* s) {
-        return (std.nx*)s;
+    internal static unsafe std.StartProcessingAllocator* StartProcessingVectorAllocGetAllocator(std.StartProcessingVectorAlloc* s) {
+        return (std.StartProcessingAllocator*)s;
     }
-    internal static unsafe void hok(
-        std.nm* s, SOnStartProcessingParameter* A_0, SOnStartProcessingParameter* A_1) {
+    internal static unsafe void StartProcessingOrphanRange(
+        std.StartProcessingVector* s, SOnStartProcessingParameter* A_0, SOnStartProcessingParameter* A_1) {
         return;
     }
-    internal static unsafe SOnRunTimeManagerLostParameter** hoo(std.ny* s) {
+    internal static unsafe SOnRunTimeManagerLostParameter** RunTimeManagerLostFirst(std.RunTimeManagerLostVectorAlloc* s) {
         return (SOnRunTimeManagerLostParameter**)s;
     }
-    internal static unsafe SOnRunTimeManagerLostParameter** mws(std.ny* s) {
+    internal static unsafe SOnRunTimeManagerLostParameter** RunTimeManagerLostFirstConst(std.RunTimeManagerLostVectorAlloc* s) {
         return (SOnRunTimeManagerLostParameter**)s;
     }
-    internal static unsafe std.nz* hop(std.ny* s) {
-        return (std.nz*)s;
+    internal static unsafe std.RunTimeManagerLostAllocator* RunTimeManagerLostVectorAllocGetAllocator(std.RunTimeManagerLostVectorAlloc* s) {
+        return (std.RunTimeManagerLostAllocator*)s;
     }
-    internal static unsafe void hor(std.nn* s,
+    internal static unsafe void RunTimeManagerLostOrphanRange(std.RunTimeManagerLostVector* s,
         SOnRunTimeManagerLostParameter* A_0, SOnRunTimeManagerLostParameter* A_1) {
         return;
     }
-    internal static unsafe SOnRuntimeConfigurationChangedParameter** hov(std.oa* s) {
+    internal static unsafe SOnRuntimeConfigurationChangedParameter** RuntimeConfigurationChangedFirst(std.RuntimeConfigurationChangedVectorAlloc* s) {
         return (SOnRuntimeConfigurationChangedParameter**)s;
     }
-    internal static unsafe SOnRuntimeConfigurationChangedParameter** mwv(std.oa* s) {
+    internal static unsafe SOnRuntimeConfigurationChangedParameter** RuntimeConfigurationChangedFirstConst(std.RuntimeConfigurationChangedVectorAlloc* s) {
         return (SOnRuntimeConfigurationChangedParameter**)s;
     }
-    internal static unsafe std.ob* how(std.oa* s) {
-        return (std.ob*)s;
+    internal static unsafe std.RuntimeConfigurationChangedAllocator* RuntimeConfigurationChangedVectorAllocGetAllocator(std.RuntimeConfigurationChangedVectorAlloc* s) {
+        return (std.RuntimeConfigurationChangedAllocator*)s;
     }
-    internal static unsafe void hoy(std.no* s,
+    internal static unsafe void RuntimeConfigurationChangedOrphanRange(std.RuntimeConfigurationChangedVector* s,
         SOnRuntimeConfigurationChangedParameter* A_0, SOnRuntimeConfigurationChangedParameter* A_1) {
         return;
     }
-    internal static unsafe std.nq* hpb(std.oc* s) {
-        return (std.nq*)s;
+    internal static unsafe std.LocalInstanceVectorValue* LocalInstancePairGetSecond(std.LocalInstanceCompressedPair* s) {
+        return (std.LocalInstanceVectorValue*)s;
     }
-    internal static unsafe std.nr* hpc(std.oc* s) {
-        return (std.nr*)s;
+    internal static unsafe std.LocalInstanceAllocator* LocalInstancePairGetFirst(std.LocalInstanceCompressedPair* s) {
+        return (std.LocalInstanceAllocator*)s;
     }
 }

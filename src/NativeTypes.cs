@@ -65,7 +65,7 @@ partial struct _s__ThrowInfo{}
 [StructLayout(LayoutKind.Sequential, Size = 40)] partial struct SOnInstanceConfigurationChangedParameter{}
 [StructLayout(LayoutKind.Sequential, Size = 28)] partial struct SOnOperatingStateChangedParameter{}
 [StructLayout(LayoutKind.Sequential, Size = 40)] partial struct SOnEndOfCycleParameter{}
-[StructLayout(LayoutKind.Sequential, Size = 8)] partial struct gq{}
+[StructLayout(LayoutKind.Sequential, Size = 8)] partial struct ErrorMessageHandle{}
 partial struct CBasicInstanceController{ internal partial struct CRemoveInterfaceSynchronizer{} }
 partial struct CRemoteRunTimeManagerController{ internal partial struct CDisconnectFromServerSynchronizer{} internal partial struct CRemoveInterfaceSynchronizer{} }
 struct tm{ internal int tm_sec, tm_min, tm_hour, tm_mday, tm_mon, tm_year, tm_wday, tm_yday, tm_isdst; }

@@ -12,7 +12,7 @@ internal partial class Module1
 	/// Registers the instance under the next id, its place in the list, and writes its new handle
 	/// to the slot.
 	/// </summary>
-	internal static unsafe ERuntimeErrorCode hel(CRemoteRunTimeManagerController* s,
+	internal static unsafe ERuntimeErrorCode RuntimeManagerRegisterInstance(CRemoteRunTimeManagerController* s,
 		char* in_InstanceName, char* in_VplcDll, ECPUType in_CPUType, IInstance** out_InstanceInterface)
 	{
 		IInstance* instance = (IInstance*)@new(1);
@@ -24,7 +24,7 @@ internal partial class Module1
 	/// <summary>
 	/// Writes the handle of the instance with in_ID, or, for in_ID -1, of the one named in_Name.
 	/// </summary>
-	internal static unsafe ERuntimeErrorCode hem(CRemoteRunTimeManagerController* s,
+	internal static unsafe ERuntimeErrorCode RuntimeManagerFindInstance(CRemoteRunTimeManagerController* s,
 		sbyte in_ID, char* in_Name, IInstance** out_InstanceInterface)
 	{
 		String name = in_ID == -1 ? new String(in_Name) : null;
@@ -40,7 +40,7 @@ internal partial class Module1
 	/// <summary>
 	/// The list index of the instance with in_ID, or -1.
 	/// </summary>
-	internal static unsafe int hep(CRemoteRunTimeManagerController* s, sbyte in_ID)
+	internal static unsafe int RuntimeManagerIndexOfInstance(CRemoteRunTimeManagerController* s, sbyte in_ID)
 	{
 		return s_RegisteredInstances.FindIndex(i => i.ID == in_ID);
 	}
@@ -48,7 +48,7 @@ internal partial class Module1
 	/// <summary>
 	/// Disconnecting forgets every registered instance.
 	/// </summary>
-	internal static unsafe void hds(CRemoteRunTimeManagerController* s, long in_Timeout)
+	internal static unsafe void RuntimeManagerDisconnect(CRemoteRunTimeManagerController* s, long in_Timeout)
 	{
 		s_RegisteredInstances.Clear();
 	}

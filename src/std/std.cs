@@ -27,49 +27,49 @@ namespace std
 	partial struct adi{}
 	partial struct ej{}
 	partial struct em{}
-	partial struct ig{}
-	partial struct ii{}
-	partial struct ik{}
-	partial struct il{}
-	partial struct im{}
-	partial struct io{}
-	partial struct ip{}
+	partial struct OverloadTag{}
+	partial struct ManagerControllerIterator{}
+	partial struct ManagerControllerConstIterator{}
+	partial struct ManagerControllerVectorAlloc{}
+	partial struct ManagerControllerVectorValue{}
+	partial struct ManagerControllerAllocator{}
+	partial struct ManagerControllerCompressedPair{}
 	partial struct jo{}
-	partial struct jq{}
-	partial struct jr{}
-	partial struct js{}
-	partial struct ju{}
-	partial struct lm{}
-	partial struct ln{}
-	partial struct lo{}
-	partial struct lq{}
-	partial struct lt{}
-	partial struct lu{}
-	partial struct lv{}
-	partial struct lw{}
-	partial struct lx{}
-	partial struct ly{}
-	partial struct lz{}
-	partial struct ma{}
-	partial struct mb{}
-	partial struct mc{}
-	partial struct md{}
-	partial struct me{}
-	partial struct nh{}
-	partial struct np{}
-	partial struct nq{}
-	partial struct nr{}
-	partial struct ns{}
-	partial struct nt{}
-	partial struct nu{}
-	partial struct nv{}
-	partial struct nw{}
-	partial struct nx{}
-	partial struct ny{}
-	partial struct nz{}
-	partial struct oa{}
-	partial struct ob{}
-	partial struct oc{}
+	partial struct WideString{}
+	partial struct WideStringAlloc{}
+	partial struct WideStringCompressedPair{}
+	partial struct WideCharAllocator{}
+	partial struct ManagerInterfaceConstIterator{}
+	partial struct RemoteInstanceConstIterator{}
+	partial struct ManagerInterfaceIterator{}
+	partial struct RemoteInstanceIterator{}
+	partial struct ManagerInterfaceVectorAlloc{}
+	partial struct ManagerInterfaceVectorValue{}
+	partial struct ManagerInterfaceAllocator{}
+	partial struct RemoteInstanceVectorAlloc{}
+	partial struct RemoteInstanceVectorValue{}
+	partial struct RemoteInstanceAllocator{}
+	partial struct ConnectionLostVectorAlloc{}
+	partial struct ConnectionLostAllocator{}
+	partial struct ManagerInterfaceCompressedPair{}
+	partial struct RemoteInstanceCompressedPair{}
+	partial struct ConnectionLostCompressedPair{}
+	partial struct ConnectionLostVectorValue{}
+	partial struct LocalInstanceIterator{}
+	partial struct LocalInstanceVectorAlloc{}
+	partial struct LocalInstanceVectorValue{}
+	partial struct LocalInstanceAllocator{}
+	partial struct AutodiscoverVectorAlloc{}
+	partial struct AutodiscoverAllocator{}
+	partial struct RemoteScanVectorAlloc{}
+	partial struct RemoteScanAllocator{}
+	partial struct StartProcessingVectorAlloc{}
+	partial struct StartProcessingAllocator{}
+	partial struct RunTimeManagerLostVectorAlloc{}
+	partial struct RunTimeManagerLostAllocator{}
+	partial struct RuntimeConfigurationChangedVectorAlloc{}
+	partial struct RuntimeConfigurationChangedAllocator{}
+	partial struct LocalInstanceCompressedPair{}
 	partial struct po{}
 	partial struct pp{}
 	partial struct pq{}
@@ -137,23 +137,23 @@ namespace std
 	partial struct ss{}
 	partial struct su{}
 	partial struct zj{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ij{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct lp{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct lr{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ls{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ni{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct nk{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct nl{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct nm{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct nn{}
-	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct no{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ManagerControllerVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ManagerInterfaceVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct RemoteInstanceVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ConnectionLostVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct LocalInstanceVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct AutodiscoverVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct RemoteScanVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct StartProcessingVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct RunTimeManagerLostVector{}
+	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct RuntimeConfigurationChangedVector{}
 	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct DeviceVector{}
 	[StructLayout(LayoutKind.Sequential, Size = 24)] partial struct ConfigurationVector{}
 	[StructLayout(LayoutKind.Sequential, Size = 16)] partial struct exception_ptr{}
-	partial struct jt{ internal partial struct _Bxty{} }
+	partial struct WideStringValue{ internal partial struct _Bxty{} }
 	namespace filesystem
 	{
-		partial struct afb{}
+		partial struct path{}
 		partial struct _Dir_enum_impl{ internal partial struct _Creator{} }
 	}
 }

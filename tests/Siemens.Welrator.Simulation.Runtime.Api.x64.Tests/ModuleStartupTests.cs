@@ -75,9 +75,9 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			Assert.False(Module1.TryEnterLock());
 
 			Assert.True(Module1.InitializeLock());
-			object created = Module1.gwz();
+			object created = Module1.GetLockObject();
 			Assert.True(Module1.InitializeLock());
-			Assert.Same(created, Module1.gwz());
+			Assert.Same(created, Module1.GetLockObject());
 			Module1.UninitializeLock();
 			Assert.True(Module1.TryEnterLock());
 			Assert.True(Module1.TryExitLock());

@@ -16,7 +16,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			Assert.Equal(47, small[47]);
 			Module1.@delete(small);
 
-			std.ij vector;
+			std.ManagerControllerVector vector;
 			CRemoteRunTimeManagerController** large = Module1.AllocateElements(null, 512);
 			Assert.Equal(0ul, (ulong)large % 32);
 			large[511] = (CRemoteRunTimeManagerController*)8;
@@ -32,47 +32,47 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		[Fact]
 		public void PointerVectorPushesPastItsGrowthsAndReleases()
 		{
-			std.lp vector = new std.lp();
+			std.ManagerInterfaceVector vector = new std.ManagerInterfaceVector();
 			for (long i = 1; i <= 600; i++)
 			{
 				CRemoteRunTimeManagerInterface* item = (CRemoteRunTimeManagerInterface*)(i * 8);
-				Module1.hex(&vector, &item);
+				Module1.ManagerInterfacePushBack(&vector, &item);
 			}
 			for (ulong i = 0; i < 600; i++)
-				Assert.Equal((long)(i + 1) * 8, (long)*Module1.hes(&vector, i));
-			AssertReleased(&vector, &Module1.hfa);
+				Assert.Equal((long)(i + 1) * 8, (long)*Module1.ManagerInterfaceVectorAt(&vector, i));
+			AssertReleased(&vector, &Module1.ManagerInterfaceVectorDestroy);
 		}
 
 		[Fact]
 		public void WideElementVectorPushesPastItsGrowthAndReleases()
 		{
-			std.nk vector = new std.nk();
+			std.AutodiscoverVector vector = new std.AutodiscoverVector();
 			SOnAutodiscoverParameter item;
 			for (int i = 0; i < 5; i++)
 			{
 				for (int k = 0; k < 48; k++)
 					((byte*)&item)[k] = (byte)(i * 48 + k);
-				Module1.hlz(&vector, &item);
+				Module1.AutodiscoverPushBack(&vector, &item);
 			}
 			for (int i = 0; i < 5; i++)
 				for (int k = 0; k < 48; k++)
-					Assert.Equal((byte)(i * 48 + k), ((byte*)Module1.hlx(&vector, (ulong)i))[k]);
-			AssertReleased(&vector, &Module1.hmc);
+					Assert.Equal((byte)(i * 48 + k), ((byte*)Module1.AutodiscoverVectorAt(&vector, (ulong)i))[k]);
+			AssertReleased(&vector, &Module1.AutodiscoverVectorDestroy);
 		}
 
 		[Fact]
 		public void ByteElementVectorPushesPastItsGrowthAndReleases()
 		{
-			std.ls vector = new std.ls();
+			std.ConnectionLostVector vector = new std.ConnectionLostVector();
 			SOnConnectionLostParameter item;
 			for (int i = 0; i < 5; i++)
 			{
 				*(byte*)&item = (byte)(i + 10);
-				Module1.hfp(&vector, &item);
+				Module1.ConnectionLostPushBack(&vector, &item);
 			}
 			for (int i = 0; i < 5; i++)
-				Assert.Equal(i + 10, *(byte*)Module1.hfn(&vector, (ulong)i));
-			AssertReleased(&vector, &Module1.hfs);
+				Assert.Equal(i + 10, *(byte*)Module1.ConnectionLostVectorAt(&vector, (ulong)i));
+			AssertReleased(&vector, &Module1.ConnectionLostVectorDestroy);
 		}
 
 		static void AssertReleased<T>(T* in_Vector, delegate*<T*, void> in_Release) where T : unmanaged

@@ -11,15 +11,15 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			IInstance* first = null, second = null, byName = null, unknown = null;
 			fixed (char* dll = "Vplc1500.dll", name1 = "PLC1", name2 = "PLC2", other = "PLC9")
 			{
-				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.hdp(&controller, dll, name1, &first));
-				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.hdp(&controller, dll, name2, &second));
+				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.RemoteManagerRegisterInstance(&controller, dll, name1, &first));
+				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.RemoteManagerRegisterInstance(&controller, dll, name2, &second));
 				Assert.True(first != null && second != null && first != second);
-				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.hdj(&controller, name1, &byName));
+				Assert.Equal(global::ERuntimeErrorCode.e_OK, Module1.RemoteManagerFindInstanceByName(&controller, name1, &byName));
 				Assert.True(byName == first);
-				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.hdj(&controller, other, &unknown));
+				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.RemoteManagerFindInstanceByName(&controller, other, &unknown));
 				Assert.True(unknown == null);
 			}
-			Module1.heb(&controller);
+			Module1.RemoteManagerDisconnect(&controller);
 		}
 
 		[Fact]
@@ -29,13 +29,13 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			IInstance* filled = (IInstance*)0x1000;
 			fixed (char* dll = "Vplc1500.dll", name = "PLC1")
 			{
-				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.hdp(&controller, dll, name, null));
-				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.hdp(&controller, dll, name, &filled));
-				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.hdj(&controller, name, null));
-				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.hdj(&controller, name, &filled));
+				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.RemoteManagerRegisterInstance(&controller, dll, name, null));
+				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.RemoteManagerRegisterInstance(&controller, dll, name, &filled));
+				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.RemoteManagerFindInstanceByName(&controller, name, null));
+				Assert.Equal(global::ERuntimeErrorCode.e_InvalidParameter, Module1.RemoteManagerFindInstanceByName(&controller, name, &filled));
 			}
 			Assert.True(filled == (IInstance*)0x1000);
-			Assert.False(Module1.heo(&controller, 0));
+			Assert.False(Module1.RemoteManagerIsInstanceRegistered(&controller, 0));
 		}
 
 		[Fact]
@@ -43,32 +43,32 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		{
 			CRemoteRunTimeManagerController controller;
 			IInstance* instance = null;
-			Module1.heb(&controller);
+			Module1.RemoteManagerDisconnect(&controller);
 			fixed (char* dll = "Vplc1500.dll", name = "PLC1")
-				Module1.hdp(&controller, dll, name, &instance);
-			Assert.True(Module1.heo(&controller, 0));
-			Assert.False(Module1.heo(&controller, 1));
-			Module1.heb(&controller);
-			Assert.False(Module1.heo(&controller, 0));
+				Module1.RemoteManagerRegisterInstance(&controller, dll, name, &instance);
+			Assert.True(Module1.RemoteManagerIsInstanceRegistered(&controller, 0));
+			Assert.False(Module1.RemoteManagerIsInstanceRegistered(&controller, 1));
+			Module1.RemoteManagerDisconnect(&controller);
+			Assert.False(Module1.RemoteManagerIsInstanceRegistered(&controller, 0));
 		}
 
 		[Fact]
 		public void RemoteInstanceControllerIsFreedOnlyWithBit0()
 		{
 			CRemoteInstanceController* kept = (CRemoteInstanceController*)Module1.@new(64);
-			Assert.True(Module1.hdi(kept, 2) == kept);
-			Assert.True(Module1.hdi(kept, 1) == kept);
+			Assert.True(Module1.RemoteInstanceControllerDeletingDestruct(kept, 2) == kept);
+			Assert.True(Module1.RemoteInstanceControllerDeletingDestruct(kept, 1) == kept);
 		}
 
 		[Fact]
 		public void SynchronizersConstructAndDestroy()
 		{
 			CRemoteRunTimeManagerController.CDisconnectFromServerSynchronizer disconnect;
-			Assert.True(Module1.hdf(&disconnect) == &disconnect);
-			Module1.hcx(&disconnect);
+			Assert.True(Module1.DisconnectSynchronizerConstruct(&disconnect) == &disconnect);
+			Module1.DisconnectSynchronizerDestruct(&disconnect);
 			CRemoteRunTimeManagerController.CRemoveInterfaceSynchronizer remove;
-			Assert.True(Module1.hdg(&remove) == &remove);
-			Module1.hdd(&remove);
+			Assert.True(Module1.RemoteRemoveInterfaceSynchronizerConstruct(&remove) == &remove);
+			Module1.RemoteRemoveInterfaceSynchronizerDestruct(&remove);
 		}
 	}
 }

@@ -52,7 +52,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		[Fact]
 		public void LengthChecksRefuseZeroAndOverLimit()
 		{
-			delegate*<char*, ulong, ulong, int>[] checks = { &Module1.hck, &Module1.ValidateStringDestination,
+			delegate*<char*, ulong, ulong, int>[] checks = { &Module1.ValidateDestinationLength, &Module1.ValidateStringDestination,
 				&Module1.ValidateWideStringDestination, &Module1.ValidateStringDest, &Module1.CheckStringDest };
 			foreach (delegate*<char*, ulong, ulong, int> check in checks)
 			{
