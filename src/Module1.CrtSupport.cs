@@ -50,23 +50,23 @@ internal partial class Module1
 
     internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to" +
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to" +
                 " fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterModuleUninitializer(System.EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -120,26 +120,26 @@ internal partial class Module1
 
     internal static void ResetVtablesProgress()
     {
-        vtablesProgress = b.Progress.NotStarted;
+        vtablesProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetNativeProgress()
     {
-        nativeProgress = b.Progress.NotStarted;
+        nativeProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetPerProcessProgress()
     {
-        perProcessProgress = b.Progress.NotStarted;
+        perProcessProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetPerAppDomainProgress()
     {
-        perAppDomainProgress = b.Progress.NotStarted;
+        perAppDomainProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [System.Security.SecuritySafeCriticalAttribute()]
-    internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* self)
+    internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* self)
     {
         SetErrorMessage(((ErrorMessageHandle*)(self)), "The C++ module failed to load while attempting to initialize the default appdomain"+
                 ".\n");
@@ -148,7 +148,7 @@ internal partial class Module1
 
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    internal static unsafe void InitializeUninitializer(b.LanguageSupport* self)
+    internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* self)
     {
         // Set before registering, so a failure during registration reports this stage.
         SetErrorMessage(((ErrorMessageHandle*)(self)), "The C++ module failed to load during registration for the unload events.\n");
@@ -206,7 +206,7 @@ internal partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void Cleanup(b.LanguageSupport* self, System.Exception innerException)
+    internal static unsafe void Cleanup(CrtImplementationDetails.LanguageSupport* self, System.Exception innerException)
     {
         try 
         {
@@ -229,7 +229,7 @@ internal partial class Module1
     }
 
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* self)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         // The message handle must exist before any SetErrorMessage call on this object, and
         // DestroyLanguageSupport frees it.
@@ -238,17 +238,17 @@ internal partial class Module1
     }
 
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void DestroyLanguageSupport(b.LanguageSupport* self)
+    internal static unsafe void DestroyLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         FreeErrorMessageHandle(((ErrorMessageHandle*)(self)));
     }
 
     /// Return Type: void
-    ///self: b.LanguageSupport*
+    ///self: CrtImplementationDetails.LanguageSupport*
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
-    internal static unsafe void InitializeLanguageSupport(b.LanguageSupport* self)
+    internal static unsafe void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         bool _local_incrementedRefcount;
         _local_incrementedRefcount = false;
@@ -510,8 +510,8 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     internal static System.ModuleHandle GetThisModuleHandle()
     {
-        // b.ThisModule only anchors the lookup to the module that defines it.
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        // CrtImplementationDetails.ThisModule only anchors the lookup to the module that defines it.
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1265,7 +1265,7 @@ internal partial class Module1
         return ((std.WideCharAllocator*)(self));
     }
 
-    internal static unsafe int LongToWideString(int _Value, a.jw* _Buffer, int _Radix)
+    internal static unsafe int LongToWideString(int _Value, NativeArrays.WideNumberBuffer* _Buffer, int _Radix)
     {
         // 33 is the buffer limit in wide chars, enough for 32 radix-2 digits plus the terminator.
         // _Buffer must hold at least that many.

@@ -22,10 +22,10 @@ internal unsafe partial class Module1
 	internal static int moduleState;
 
 	[FixedAddressValueType]
-	internal static b.Progress vtablesProgress;
+	internal static CrtImplementationDetails.Progress vtablesProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress nativeProgress;
+	internal static CrtImplementationDetails.Progress nativeProgress;
 
 	[FixedAddressValueType]
 	internal static int initializationCount;
@@ -34,10 +34,10 @@ internal unsafe partial class Module1
 	internal static bool isDefaultDomain;
 
 	[FixedAddressValueType]
-	internal static b.Progress perProcessProgress;
+	internal static CrtImplementationDetails.Progress perProcessProgress;
 
 	[FixedAddressValueType]
-	internal static b.Progress perAppDomainProgress;
+	internal static CrtImplementationDetails.Progress perAppDomainProgress;
 
 	[FixedAddressValueType]
 	internal static unsafe delegate*<void>* __onexitend_app_domain;

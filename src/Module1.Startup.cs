@@ -14,7 +14,7 @@ internal partial class Module1
 	[ModuleInitializer]
 	internal static unsafe void Start()
 	{
-		b.LanguageSupport languageSupport;
+		CrtImplementationDetails.LanguageSupport languageSupport;
 		InitializeLanguageSupport(ConstructLanguageSupport(&languageSupport));
 		DestroyLanguageSupport(&languageSupport);
 	}
@@ -35,7 +35,7 @@ internal partial class Module1
 		return true;
 	}
 
-	internal static unsafe void InitializeModule(b.LanguageSupport* self)
+	internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* self)
 	{
 		if (IsInitializationNeeded())
 		{

@@ -77,12 +77,7 @@ enum EMessageType{}
 enum EOperatingMode{}
 enum __scrt_native_startup_state{ uninitialized, initialized }
 
-namespace a
-{
-	[StructLayout(LayoutKind.Sequential, Size = 66)] partial struct jw{}
-}
-
-namespace b
+namespace CrtImplementationDetails
 {
 	enum Progress{ NotStarted }
 	[StructLayout(LayoutKind.Sequential, Size = 8)] partial struct LanguageSupport{}

@@ -43,7 +43,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		[Fact]
 		public void InitializeLanguageSupportRaisesTheInitializationCount()
 		{
-			b.LanguageSupport languageSupport;
+			CrtImplementationDetails.LanguageSupport languageSupport;
 			Module1.ConstructLanguageSupport(&languageSupport);
 			int before = Module1.initializationCount;
 			Module1.InitializeLanguageSupport(&languageSupport);
@@ -58,7 +58,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			Module1._initatexit_app_domain();
 			AddAppDomainExit(&FailOnExit);
 			Exception original = new TimeoutException("load failed");
-			b.ModuleLoadExceptionHandlerException e = Assert.Throws<b.ModuleLoadExceptionHandlerException>(() => Module1.Cleanup(null, original));
+			CrtImplementationDetails.ModuleLoadExceptionHandlerException e = Assert.Throws<CrtImplementationDetails.ModuleLoadExceptionHandlerException>(() => Module1.Cleanup(null, original));
 			Assert.Same(original, e.InnerException);
 			Assert.Equal("exit callback failed", e.NestedException.Message);
 

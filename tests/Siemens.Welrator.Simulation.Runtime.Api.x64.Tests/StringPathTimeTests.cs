@@ -77,7 +77,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		[Fact]
 		public void LongToWideStringWritesTheRadix()
 		{
-			a.jw buffer;
+			NativeArrays.WideNumberBuffer buffer;
 			Assert.Equal(0, Module1.LongToWideString(-123, &buffer, 10));
 			Assert.Equal("-123", new String((char*)&buffer));
 			Assert.Equal(0, Module1.LongToWideString(int.MinValue, &buffer, 2));
