@@ -196,7 +196,7 @@ internal partial class Module1
             // run before the destructors.
             bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
             RunAppDomainExitCallbacks();
-            if (((byte)(((_local_callModuleDestructors == false) ? 0 : 1)) != 0))
+            if (_local_callModuleDestructors)
             {
                 RunModuleDestructors();
             }
@@ -367,7 +367,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool IsLockCreated()
     {
-        return (((byte)(((GetLockObject() != null) ? 1 : 0)) != 0));
+        return GetLockObject() != null;
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -1363,7 +1363,7 @@ internal partial class Module1
         }
         else
         {
-            _Check = 18446744073709551615;
+            _Check = ulong.MaxValue;
         }
 
         _Bytes = _Check;

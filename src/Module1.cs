@@ -498,13 +498,7 @@ internal partial class Module1 {
     /// reads as false.
     /// </summary>
     internal static unsafe bool RemoteManagerIsInstanceRegistered(CRemoteRunTimeManagerController* s, sbyte in_ID) {
-        int result;
-        if (RuntimeManagerIndexOfInstance(s, in_ID) < 0) {
-            result = 0;
-        } else {
-            result = 1;
-        }
-        return (byte)result != 0;
+        return RuntimeManagerIndexOfInstance(s, in_ID) >= 0;
     }
     /// <summary>
     /// in_Index is ignored and nothing changes.
