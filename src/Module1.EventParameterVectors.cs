@@ -1,25 +1,27 @@
 internal partial class Module1
 {
 	/// <summary>
-	/// Passes _First, _Last and _Dest unchanged to ixk and reinterprets s as std.qr*. The pointer
-	/// cast keeps the address, so s must point at memory laid out as std.qr. This overload returns
-	/// ixk's result, while irm-style overloads discard it.
+	/// Passes _First, _Last and _Dest unchanged to ProfileEventDoneUninitializedMove and
+	/// reinterprets s as std.ProfileEventDoneAllocator*. The pointer cast keeps the address, so s
+	/// must point at memory laid out as std.ProfileEventDoneAllocator. This overload returns
+	/// ProfileEventDoneUninitializedMove's result, while SyncPointReachedUmoveIfNoexcept-style
+	/// overloads discard it.
 	/// </summary>
-	internal static unsafe SOnProfileEventDoneParameter* ire(std.pu* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest)
+	internal static unsafe SOnProfileEventDoneParameter* ProfileEventDoneUmove(std.ProfileEventDoneVector* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest)
 	{
-		return ixk(_First, _Last, _Dest, (std.qr*)s);
+		return ProfileEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProfileEventDoneAllocator*)s);
 	}
 
 	/// <summary>
-	/// Maximum element count for the 24-byte element, ulong.MaxValue / 24 rounded down. irg tests
-	/// the same bound, so the two values must change together.
+	/// Maximum element count for the 24-byte element, ulong.MaxValue / 24 rounded down.
+	/// ProfileEventDoneAllocate tests the same bound, so the two values must change together.
 	/// </summary>
-	internal static unsafe ulong irf(std.pu* s)
+	internal static unsafe ulong ProfileEventDoneVectorMaxSize(std.ProfileEventDoneVector* s)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal static unsafe SOnProfileEventDoneParameter* irg(std.qr* s, ulong _Count)
+	internal static unsafe SOnProfileEventDoneParameter* ProfileEventDoneAllocate(std.ProfileEventDoneAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 24;
 		void* ptr;
@@ -58,22 +60,22 @@ internal partial class Module1
 	/// <summary>
 	/// Returns s itself; nothing is copied or converted.
 	/// </summary>
-	internal static unsafe std.qr* irh(std.qr* s)
+	internal static unsafe std.ProfileEventDoneAllocator* ProfileEventDoneAllocatorReference(std.ProfileEventDoneAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void irm(std.pv* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest)
+	internal static unsafe void SyncPointReachedUmoveIfNoexcept(std.SyncPointReachedVector* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest)
 	{
-		ixm(_First, _Last, _Dest, (std.qt*)s);
+		SyncPointReachedUninitializedMove(_First, _Last, _Dest, (std.SyncPointReachedAllocator*)s);
 	}
 
-	internal static unsafe SOnSyncPointReachedParameter* irn(std.pv* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest)
+	internal static unsafe SOnSyncPointReachedParameter* SyncPointReachedUmove(std.SyncPointReachedVector* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest)
 	{
-		return ixm(_First, _Last, _Dest, (std.qt*)s);
+		return SyncPointReachedUninitializedMove(_First, _Last, _Dest, (std.SyncPointReachedAllocator*)s);
 	}
 
-	internal static unsafe ulong iro(std.pv* s)
+	internal static unsafe ulong SyncPointReachedVectorMaxSize(std.SyncPointReachedVector* s)
 	{
 		return 384307168202282325uL;
 	}
@@ -82,7 +84,7 @@ internal partial class Module1
 	/// Same scheme for 48-byte elements. The bound 384307168202282325 is ulong.MaxValue / 48, and
 	/// counts of 86 or more (4128 bytes) go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnSyncPointReachedParameter* irp(std.qt* s, ulong _Count)
+	internal static unsafe SOnSyncPointReachedParameter* SyncPointReachedAllocate(std.SyncPointReachedAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 48;
 		void* ptr;
@@ -109,22 +111,22 @@ internal partial class Module1
 		return (SOnSyncPointReachedParameter*)ptr;
 	}
 
-	internal static unsafe std.qt* irq(std.qt* s)
+	internal static unsafe std.SyncPointReachedAllocator* SyncPointReachedAllocatorReference(std.SyncPointReachedAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void irv(std.pw* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest)
+	internal static unsafe void PullOrPlugEventDoneUmoveIfNoexcept(std.PullOrPlugEventDoneVector* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest)
 	{
-		ixo(_First, _Last, _Dest, (std.qv*)s);
+		PullOrPlugEventDoneUninitializedMove(_First, _Last, _Dest, (std.PullOrPlugEventDoneAllocator*)s);
 	}
 
-	internal static unsafe SOnPullOrPlugEventDoneParameter* irw(std.pw* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest)
+	internal static unsafe SOnPullOrPlugEventDoneParameter* PullOrPlugEventDoneUmove(std.PullOrPlugEventDoneVector* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest)
 	{
-		return ixo(_First, _Last, _Dest, (std.qv*)s);
+		return PullOrPlugEventDoneUninitializedMove(_First, _Last, _Dest, (std.PullOrPlugEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong irx(std.pw* s)
+	internal static unsafe ulong PullOrPlugEventDoneVectorMaxSize(std.PullOrPlugEventDoneVector* s)
 	{
 		return 576460752303423487uL;
 	}
@@ -133,7 +135,7 @@ internal partial class Module1
 	/// Same scheme for 32-byte elements. The bound 576460752303423487 is ulong.MaxValue / 32, and
 	/// 128 elements (exactly 4096 bytes) already go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnPullOrPlugEventDoneParameter* iry(std.qv* s, ulong _Count)
+	internal static unsafe SOnPullOrPlugEventDoneParameter* PullOrPlugEventDoneAllocate(std.PullOrPlugEventDoneAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 32;
 		void* ptr;
@@ -160,22 +162,22 @@ internal partial class Module1
 		return (SOnPullOrPlugEventDoneParameter*)ptr;
 	}
 
-	internal static unsafe std.qv* irz(std.qv* s)
+	internal static unsafe std.PullOrPlugEventDoneAllocator* PullOrPlugEventDoneAllocatorReference(std.PullOrPlugEventDoneAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void ise(std.px* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest)
+	internal static unsafe void ProcessEventDoneUmoveIfNoexcept(std.ProcessEventDoneVector* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest)
 	{
-		ixr(_First, _Last, _Dest, (std.qx*)s);
+		ProcessEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProcessEventDoneAllocator*)s);
 	}
 
-	internal static unsafe SOnProcessEventDoneParameter* isf(std.px* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest)
+	internal static unsafe SOnProcessEventDoneParameter* ProcessEventDoneUmove(std.ProcessEventDoneVector* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest)
 	{
-		return ixr(_First, _Last, _Dest, (std.qx*)s);
+		return ProcessEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProcessEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong isg(std.px* s)
+	internal static unsafe ulong ProcessEventDoneVectorMaxSize(std.ProcessEventDoneVector* s)
 	{
 		return 512409557603043100uL;
 	}
@@ -184,7 +186,7 @@ internal partial class Module1
 	/// Same scheme for 36-byte elements. The bound 512409557603043100 is ulong.MaxValue / 36, and
 	/// 114 elements (4104 bytes) go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnProcessEventDoneParameter* ish(std.qx* s, ulong _Count)
+	internal static unsafe SOnProcessEventDoneParameter* ProcessEventDoneAllocate(std.ProcessEventDoneAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 36;
 		void* ptr;
@@ -211,22 +213,22 @@ internal partial class Module1
 		return (SOnProcessEventDoneParameter*)ptr;
 	}
 
-	internal static unsafe std.qx* isi(std.qx* s)
+	internal static unsafe std.ProcessEventDoneAllocator* ProcessEventDoneAllocatorReference(std.ProcessEventDoneAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void isn(std.py* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest)
+	internal static unsafe void AlarmNotificationDoneUmoveIfNoexcept(std.AlarmNotificationDoneVector* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest)
 	{
-		ixu(_First, _Last, _Dest, (std.qz*)s);
+		AlarmNotificationDoneUninitializedMove(_First, _Last, _Dest, (std.AlarmNotificationDoneAllocator*)s);
 	}
 
-	internal static unsafe SOnAlarmNotificationDoneParameter* iso(std.py* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest)
+	internal static unsafe SOnAlarmNotificationDoneParameter* AlarmNotificationDoneUmove(std.AlarmNotificationDoneVector* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest)
 	{
-		return ixu(_First, _Last, _Dest, (std.qz*)s);
+		return AlarmNotificationDoneUninitializedMove(_First, _Last, _Dest, (std.AlarmNotificationDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong isp(std.py* s)
+	internal static unsafe ulong AlarmNotificationDoneVectorMaxSize(std.AlarmNotificationDoneVector* s)
 	{
 		return 658812288346769700uL;
 	}
@@ -235,7 +237,7 @@ internal partial class Module1
 	/// Same scheme for 28-byte elements. The bound 658812288346769700 is ulong.MaxValue / 28, and
 	/// 147 elements (4116 bytes) go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnAlarmNotificationDoneParameter* isq(std.qz* s, ulong _Count)
+	internal static unsafe SOnAlarmNotificationDoneParameter* AlarmNotificationDoneAllocate(std.AlarmNotificationDoneAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 28;
 		void* ptr;
@@ -262,27 +264,27 @@ internal partial class Module1
 		return (SOnAlarmNotificationDoneParameter*)ptr;
 	}
 
-	internal static unsafe std.qz* isr(std.qz* s)
+	internal static unsafe std.AlarmNotificationDoneAllocator* AlarmNotificationDoneAllocatorReference(std.AlarmNotificationDoneAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void isw(std.pz* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest)
+	internal static unsafe void DataRecordWriteUmoveIfNoexcept(std.DataRecordWriteVector* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest)
 	{
-		ixw(_First, _Last, _Dest, (std.rb*)s);
+		DataRecordWriteUninitializedMove(_First, _Last, _Dest, (std.DataRecordWriteAllocator*)s);
 	}
 
-	internal static unsafe SOnDataRecordWriteParameter* isx(std.pz* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest)
+	internal static unsafe SOnDataRecordWriteParameter* DataRecordWriteUmove(std.DataRecordWriteVector* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest)
 	{
-		return ixw(_First, _Last, _Dest, (std.rb*)s);
+		return DataRecordWriteUninitializedMove(_First, _Last, _Dest, (std.DataRecordWriteAllocator*)s);
 	}
 
-	internal static unsafe ulong isy(std.pz* s)
+	internal static unsafe ulong DataRecordWriteVectorMaxSize(std.DataRecordWriteVector* s)
 	{
 		return 288086332985219uL;
 	}
 
-	internal static unsafe SOnDataRecordWriteParameter* isz(std.rb* s, ulong _Count)
+	internal static unsafe SOnDataRecordWriteParameter* DataRecordWriteAllocate(std.DataRecordWriteAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 64032;
 		void* ptr;
@@ -309,30 +311,30 @@ internal partial class Module1
 		return (SOnDataRecordWriteParameter*)ptr;
 	}
 
-	internal static unsafe std.rb* ita(std.rb* s)
+	internal static unsafe std.DataRecordWriteAllocator* DataRecordWriteAllocatorReference(std.DataRecordWriteAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void itf(std.qa* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest)
+	internal static unsafe void DataRecordReadUmoveIfNoexcept(std.DataRecordReadVector* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest)
 	{
-		ixz(_First, _Last, _Dest, (std.rd*)s);
+		DataRecordReadUninitializedMove(_First, _Last, _Dest, (std.DataRecordReadAllocator*)s);
 	}
 
-	internal static unsafe SOnDataRecordReadParameter* itg(std.qa* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest)
+	internal static unsafe SOnDataRecordReadParameter* DataRecordReadUmove(std.DataRecordReadVector* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest)
 	{
-		return ixz(_First, _Last, _Dest, (std.rd*)s);
+		return DataRecordReadUninitializedMove(_First, _Last, _Dest, (std.DataRecordReadAllocator*)s);
 	}
 
-	internal static unsafe ulong ith(std.qa* s)
+	internal static unsafe ulong DataRecordReadVectorMaxSize(std.DataRecordReadVector* s)
 	{
 		return 576460752303423487uL;
 	}
 
 	/// <summary>
-	/// Same scheme and bound as iry, since this element is also 32 bytes.
+	/// Same scheme and bound as PullOrPlugEventDoneAllocate, since this element is also 32 bytes.
 	/// </summary>
-	internal static unsafe SOnDataRecordReadParameter* iti(std.rd* s, ulong _Count)
+	internal static unsafe SOnDataRecordReadParameter* DataRecordReadAllocate(std.DataRecordReadAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 32;
 		void* ptr;
@@ -359,30 +361,30 @@ internal partial class Module1
 		return (SOnDataRecordReadParameter*)ptr;
 	}
 
-	internal static unsafe std.rd* itj(std.rd* s)
+	internal static unsafe std.DataRecordReadAllocator* DataRecordReadAllocatorReference(std.DataRecordReadAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void ito(std.qb* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest)
+	internal static unsafe void LedChangedUmoveIfNoexcept(std.LedChangedVector* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest)
 	{
-		iyb(_First, _Last, _Dest, (std.rf*)s);
+		LedChangedUninitializedMove(_First, _Last, _Dest, (std.LedChangedAllocator*)s);
 	}
 
-	internal static unsafe SOnLedChangedParameter* itp(std.qb* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest)
+	internal static unsafe SOnLedChangedParameter* LedChangedUmove(std.LedChangedVector* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest)
 	{
-		return iyb(_First, _Last, _Dest, (std.rf*)s);
+		return LedChangedUninitializedMove(_First, _Last, _Dest, (std.LedChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong itq(std.qb* s)
+	internal static unsafe ulong LedChangedVectorMaxSize(std.LedChangedVector* s)
 	{
 		return 658812288346769700uL;
 	}
 
 	/// <summary>
-	/// Same scheme and bound as isq, since this element is also 28 bytes.
+	/// Same scheme and bound as AlarmNotificationDoneAllocate, since this element is also 28 bytes.
 	/// </summary>
-	internal static unsafe SOnLedChangedParameter* itr(std.rf* s, ulong _Count)
+	internal static unsafe SOnLedChangedParameter* LedChangedAllocate(std.LedChangedAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 28;
 		void* ptr;
@@ -409,22 +411,22 @@ internal partial class Module1
 		return (SOnLedChangedParameter*)ptr;
 	}
 
-	internal static unsafe std.rf* its(std.rf* s)
+	internal static unsafe std.LedChangedAllocator* LedChangedAllocatorReference(std.LedChangedAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void itx(std.qc* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest)
+	internal static unsafe void ConfigurationChangingUmoveIfNoexcept(std.ConfigurationChangingVector* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest)
 	{
-		iyd(_First, _Last, _Dest, (std.rh*)s);
+		ConfigurationChangingUninitializedMove(_First, _Last, _Dest, (std.ConfigurationChangingAllocator*)s);
 	}
 
-	internal static unsafe SOnConfigurationChangingParameter* ity(std.qc* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest)
+	internal static unsafe SOnConfigurationChangingParameter* ConfigurationChangingUmove(std.ConfigurationChangingVector* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest)
 	{
-		return iyd(_First, _Last, _Dest, (std.rh*)s);
+		return ConfigurationChangingUninitializedMove(_First, _Last, _Dest, (std.ConfigurationChangingAllocator*)s);
 	}
 
-	internal static unsafe ulong itz(std.qc* s)
+	internal static unsafe ulong ConfigurationChangingVectorMaxSize(std.ConfigurationChangingVector* s)
 	{
 		return 922337203685477580uL;
 	}
@@ -433,7 +435,7 @@ internal partial class Module1
 	/// Same scheme for 20-byte elements. The bound 922337203685477580 is ulong.MaxValue / 20, and
 	/// 205 elements (4100 bytes) go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnConfigurationChangingParameter* iua(std.rh* s, ulong _Count)
+	internal static unsafe SOnConfigurationChangingParameter* ConfigurationChangingAllocate(std.ConfigurationChangingAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 20;
 		void* ptr;
@@ -460,22 +462,22 @@ internal partial class Module1
 		return (SOnConfigurationChangingParameter*)ptr;
 	}
 
-	internal static unsafe std.rh* iub(std.rh* s)
+	internal static unsafe std.ConfigurationChangingAllocator* ConfigurationChangingAllocatorReference(std.ConfigurationChangingAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void iug(std.qd* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest)
+	internal static unsafe void InstanceConfigurationChangedUmoveIfNoexcept(std.InstanceConfigurationChangedVector* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest)
 	{
-		iyg(_First, _Last, _Dest, (std.rj*)s);
+		InstanceConfigurationChangedUninitializedMove(_First, _Last, _Dest, (std.InstanceConfigurationChangedAllocator*)s);
 	}
 
-	internal static unsafe SOnInstanceConfigurationChangedParameter* iuh(std.qd* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest)
+	internal static unsafe SOnInstanceConfigurationChangedParameter* InstanceConfigurationChangedUmove(std.InstanceConfigurationChangedVector* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest)
 	{
-		return iyg(_First, _Last, _Dest, (std.rj*)s);
+		return InstanceConfigurationChangedUninitializedMove(_First, _Last, _Dest, (std.InstanceConfigurationChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong iui(std.qd* s)
+	internal static unsafe ulong InstanceConfigurationChangedVectorMaxSize(std.InstanceConfigurationChangedVector* s)
 	{
 		return 461168601842738790uL;
 	}
@@ -484,7 +486,7 @@ internal partial class Module1
 	/// Same scheme for 40-byte elements. The bound 461168601842738790 is ulong.MaxValue / 40, and
 	/// 103 elements (4120 bytes) go to AllocateAlignedBytes.
 	/// </summary>
-	internal static unsafe SOnInstanceConfigurationChangedParameter* iuj(std.rj* s, ulong _Count)
+	internal static unsafe SOnInstanceConfigurationChangedParameter* InstanceConfigurationChangedAllocate(std.InstanceConfigurationChangedAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 40;
 		void* ptr;
@@ -511,30 +513,30 @@ internal partial class Module1
 		return (SOnInstanceConfigurationChangedParameter*)ptr;
 	}
 
-	internal static unsafe std.rj* iuk(std.rj* s)
+	internal static unsafe std.InstanceConfigurationChangedAllocator* InstanceConfigurationChangedAllocatorReference(std.InstanceConfigurationChangedAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void iup(std.qe* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest)
+	internal static unsafe void OperatingStateChangedUmoveIfNoexcept(std.OperatingStateChangedVector* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest)
 	{
-		iyj(_First, _Last, _Dest, (std.rl*)s);
+		OperatingStateChangedUninitializedMove(_First, _Last, _Dest, (std.OperatingStateChangedAllocator*)s);
 	}
 
-	internal static unsafe SOnOperatingStateChangedParameter* iuq(std.qe* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest)
+	internal static unsafe SOnOperatingStateChangedParameter* OperatingStateChangedUmove(std.OperatingStateChangedVector* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest)
 	{
-		return iyj(_First, _Last, _Dest, (std.rl*)s);
+		return OperatingStateChangedUninitializedMove(_First, _Last, _Dest, (std.OperatingStateChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong iur(std.qe* s)
+	internal static unsafe ulong OperatingStateChangedVectorMaxSize(std.OperatingStateChangedVector* s)
 	{
 		return 658812288346769700uL;
 	}
 
 	/// <summary>
-	/// Same scheme and bound as isq for another 28-byte element.
+	/// Same scheme and bound as AlarmNotificationDoneAllocate for another 28-byte element.
 	/// </summary>
-	internal static unsafe SOnOperatingStateChangedParameter* ius(std.rl* s, ulong _Count)
+	internal static unsafe SOnOperatingStateChangedParameter* OperatingStateChangedAllocate(std.OperatingStateChangedAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 28;
 		void* ptr;
@@ -561,30 +563,30 @@ internal partial class Module1
 		return (SOnOperatingStateChangedParameter*)ptr;
 	}
 
-	internal static unsafe std.rl* iut(std.rl* s)
+	internal static unsafe std.OperatingStateChangedAllocator* OperatingStateChangedAllocatorReference(std.OperatingStateChangedAllocator* s)
 	{
 		return s;
 	}
 
-	internal static unsafe void iuy(std.qf* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest)
+	internal static unsafe void EndOfCycleUmoveIfNoexcept(std.EndOfCycleVector* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest)
 	{
-		iyl(_First, _Last, _Dest, (std.rn*)s);
+		EndOfCycleUninitializedMove(_First, _Last, _Dest, (std.EndOfCycleAllocator*)s);
 	}
 
-	internal static unsafe SOnEndOfCycleParameter* iuz(std.qf* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest)
+	internal static unsafe SOnEndOfCycleParameter* EndOfCycleUmove(std.EndOfCycleVector* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest)
 	{
-		return iyl(_First, _Last, _Dest, (std.rn*)s);
+		return EndOfCycleUninitializedMove(_First, _Last, _Dest, (std.EndOfCycleAllocator*)s);
 	}
 
-	internal static unsafe ulong iva(std.qf* s)
+	internal static unsafe ulong EndOfCycleVectorMaxSize(std.EndOfCycleVector* s)
 	{
 		return 461168601842738790uL;
 	}
 
 	/// <summary>
-	/// Same scheme and bound as iuj for another 40-byte element.
+	/// Same scheme and bound as InstanceConfigurationChangedAllocate for another 40-byte element.
 	/// </summary>
-	internal static unsafe SOnEndOfCycleParameter* ivb(std.rn* s, ulong _Count)
+	internal static unsafe SOnEndOfCycleParameter* EndOfCycleAllocate(std.EndOfCycleAllocator* s, ulong _Count)
 	{
 		ulong num = _Count * 40;
 		void* ptr;
@@ -611,412 +613,415 @@ internal partial class Module1
 		return (SOnEndOfCycleParameter*)ptr;
 	}
 
-	internal static unsafe std.rn* ivc(std.rn* s)
+	internal static unsafe std.EndOfCycleAllocator* EndOfCycleAllocatorReference(std.EndOfCycleAllocator* s)
 	{
 		return s;
 	}
 
 	/// <summary>
 	/// _Al is not read. The result is ulong.MaxValue / 678 for the 678-byte SInternalTagInfo, the
-	/// same limit ixb checks.
+	/// same limit GetSizeOf678ByteElements checks.
 	/// </summary>
-	internal static unsafe ulong ivd(std.qj* _Al)
+	internal static unsafe ulong InternalTagInfoAllocatorMaxSize(std.InternalTagInfoAllocator* _Al)
 	{
 		return 27207587129365120uL;
 	}
 
 	/// <summary>
-	/// Reinterprets the pointer as std.qj* at the same address; no conversion happens.
+	/// Reinterprets the pointer as std.InternalTagInfoAllocator* at the same address; no conversion
+	/// happens.
 	/// </summary>
-	internal static unsafe std.qj* myb(std.qi* s)
+	internal static unsafe std.InternalTagInfoAllocator* InternalTagInfoVectorAllocGetAllocatorConst(std.InternalTagInfoVectorAlloc* s)
 	{
-		return (std.qj*)s;
+		return (std.InternalTagInfoAllocator*)s;
 	}
 
 	/// <summary>
-	/// __unnamed003 is never read. Only the cast s and the three element pointers reach iwz.
+	/// __unnamed003 is never read. Only the cast s and the three element pointers reach
+	/// InternalTagInfoUninitializedMove.
 	/// </summary>
-	internal static unsafe void ive(std.pq* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void InternalTagInfoUmoveIfNoexceptTagged(std.InternalTagInfoVector* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.OverloadTag __unnamed003)
 	{
-		iwz(_First, _Last, _Dest, (std.qj*)s);
+		InternalTagInfoUninitializedMove(_First, _Last, _Dest, (std.InternalTagInfoAllocator*)s);
 	}
 
-	internal static unsafe ulong ivf(std.ql* _Al)
+	internal static unsafe ulong RackOrStationFaultEventAllocatorMaxSize(std.RackOrStationFaultEventAllocator* _Al)
 	{
 		return 658812288346769700uL;
 	}
 
-	internal static unsafe std.ql* mye(std.qk* s)
+	internal static unsafe std.RackOrStationFaultEventAllocator* RackOrStationFaultEventVectorAllocGetAllocatorConst(std.RackOrStationFaultEventVectorAlloc* s)
 	{
-		return (std.ql*)s;
+		return (std.RackOrStationFaultEventAllocator*)s;
 	}
 
 	/// <summary>
-	/// Same shape as ive. The tag argument is ignored, and s is passed on as std.ql*.
+	/// Same shape as InternalTagInfoUmoveIfNoexceptTagged. The tag argument is ignored, and s is
+	/// passed on as std.RackOrStationFaultEventAllocator*.
 	/// </summary>
-	internal static unsafe void ivg(std.pr* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void RackOrStationFaultEventUmoveIfNoexceptTagged(std.RackOrStationFaultEventVector* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixc(_First, _Last, _Dest, (std.ql*)s);
+		RackOrStationFaultEventUninitializedMove(_First, _Last, _Dest, (std.RackOrStationFaultEventAllocator*)s);
 	}
 
-	internal static unsafe ulong ivh(std.qn* _Al)
-	{
-		return 768614336404564650uL;
-	}
-
-	internal static unsafe std.qn* myh(std.qm* s)
-	{
-		return (std.qn*)s;
-	}
-
-	internal static unsafe void ivi(std.ps* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
-	{
-		ixf(_First, _Last, _Dest, (std.qn*)s);
-	}
-
-	internal static unsafe ulong ivj(std.qp* _Al)
+	internal static unsafe ulong UpdateEventDoneAllocatorMaxSize(std.UpdateEventDoneAllocator* _Al)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal static unsafe std.qp* myk(std.qo* s)
+	internal static unsafe std.UpdateEventDoneAllocator* UpdateEventDoneVectorAllocGetAllocatorConst(std.UpdateEventDoneVectorAlloc* s)
 	{
-		return (std.qp*)s;
+		return (std.UpdateEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ivk(std.pt* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void UpdateEventDoneUmoveIfNoexceptTagged(std.UpdateEventDoneVector* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixi(_First, _Last, _Dest, (std.qp*)s);
+		UpdateEventDoneUninitializedMove(_First, _Last, _Dest, (std.UpdateEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong ivl(std.qr* _Al)
+	internal static unsafe ulong StatusEventDoneAllocatorMaxSize(std.StatusEventDoneAllocator* _Al)
 	{
 		return 768614336404564650uL;
 	}
 
-	internal static unsafe std.qr* myn(std.qq* s)
+	internal static unsafe std.StatusEventDoneAllocator* StatusEventDoneVectorAllocGetAllocatorConst(std.StatusEventDoneVectorAlloc* s)
 	{
-		return (std.qr*)s;
+		return (std.StatusEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ivm(std.pu* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void StatusEventDoneUmoveIfNoexceptTagged(std.StatusEventDoneVector* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixk(_First, _Last, _Dest, (std.qr*)s);
+		StatusEventDoneUninitializedMove(_First, _Last, _Dest, (std.StatusEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong ivn(std.qt* _Al)
+	internal static unsafe ulong ProfileEventDoneAllocatorMaxSize(std.ProfileEventDoneAllocator* _Al)
+	{
+		return 768614336404564650uL;
+	}
+
+	internal static unsafe std.ProfileEventDoneAllocator* ProfileEventDoneVectorAllocGetAllocatorConst(std.ProfileEventDoneVectorAlloc* s)
+	{
+		return (std.ProfileEventDoneAllocator*)s;
+	}
+
+	internal static unsafe void ProfileEventDoneUmoveIfNoexceptTagged(std.ProfileEventDoneVector* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	{
+		ProfileEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProfileEventDoneAllocator*)s);
+	}
+
+	internal static unsafe ulong SyncPointReachedAllocatorMaxSize(std.SyncPointReachedAllocator* _Al)
 	{
 		return 384307168202282325uL;
 	}
 
-	internal static unsafe std.qt* myq(std.qs* s)
+	internal static unsafe std.SyncPointReachedAllocator* SyncPointReachedVectorAllocGetAllocatorConst(std.SyncPointReachedVectorAlloc* s)
 	{
-		return (std.qt*)s;
+		return (std.SyncPointReachedAllocator*)s;
 	}
 
-	internal static unsafe void ivo(std.pv* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void SyncPointReachedUmoveIfNoexceptTagged(std.SyncPointReachedVector* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixm(_First, _Last, _Dest, (std.qt*)s);
+		SyncPointReachedUninitializedMove(_First, _Last, _Dest, (std.SyncPointReachedAllocator*)s);
 	}
 
-	internal static unsafe ulong ivp(std.qv* _Al)
+	internal static unsafe ulong PullOrPlugEventDoneAllocatorMaxSize(std.PullOrPlugEventDoneAllocator* _Al)
 	{
 		return 576460752303423487uL;
 	}
 
-	internal static unsafe std.qv* myt(std.qu* s)
+	internal static unsafe std.PullOrPlugEventDoneAllocator* PullOrPlugEventDoneVectorAllocGetAllocatorConst(std.PullOrPlugEventDoneVectorAlloc* s)
 	{
-		return (std.qv*)s;
+		return (std.PullOrPlugEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ivq(std.pw* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void PullOrPlugEventDoneUmoveIfNoexceptTagged(std.PullOrPlugEventDoneVector* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixo(_First, _Last, _Dest, (std.qv*)s);
+		PullOrPlugEventDoneUninitializedMove(_First, _Last, _Dest, (std.PullOrPlugEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong ivr(std.qx* _Al)
+	internal static unsafe ulong ProcessEventDoneAllocatorMaxSize(std.ProcessEventDoneAllocator* _Al)
 	{
 		return 512409557603043100uL;
 	}
 
-	internal static unsafe std.qx* myw(std.qw* s)
+	internal static unsafe std.ProcessEventDoneAllocator* ProcessEventDoneVectorAllocGetAllocatorConst(std.ProcessEventDoneVectorAlloc* s)
 	{
-		return (std.qx*)s;
+		return (std.ProcessEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ivs(std.px* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void ProcessEventDoneUmoveIfNoexceptTagged(std.ProcessEventDoneVector* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixr(_First, _Last, _Dest, (std.qx*)s);
+		ProcessEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProcessEventDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong ivt(std.qz* _Al)
+	internal static unsafe ulong AlarmNotificationDoneAllocatorMaxSize(std.AlarmNotificationDoneAllocator* _Al)
 	{
 		return 658812288346769700uL;
 	}
 
-	internal static unsafe std.qz* myz(std.qy* s)
+	internal static unsafe std.AlarmNotificationDoneAllocator* AlarmNotificationDoneVectorAllocGetAllocatorConst(std.AlarmNotificationDoneVectorAlloc* s)
 	{
-		return (std.qz*)s;
+		return (std.AlarmNotificationDoneAllocator*)s;
 	}
 
-	internal static unsafe void ivu(std.py* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void AlarmNotificationDoneUmoveIfNoexceptTagged(std.AlarmNotificationDoneVector* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixu(_First, _Last, _Dest, (std.qz*)s);
+		AlarmNotificationDoneUninitializedMove(_First, _Last, _Dest, (std.AlarmNotificationDoneAllocator*)s);
 	}
 
-	internal static unsafe ulong ivv(std.rb* _Al)
+	internal static unsafe ulong DataRecordWriteAllocatorMaxSize(std.DataRecordWriteAllocator* _Al)
 	{
 		return 288086332985219uL;
 	}
 
-	internal static unsafe std.rb* mzc(std.ra* s)
+	internal static unsafe std.DataRecordWriteAllocator* DataRecordWriteVectorAllocGetAllocatorConst(std.DataRecordWriteVectorAlloc* s)
 	{
-		return (std.rb*)s;
+		return (std.DataRecordWriteAllocator*)s;
 	}
 
-	internal static unsafe void ivw(std.pz* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void DataRecordWriteUmoveIfNoexceptTagged(std.DataRecordWriteVector* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixw(_First, _Last, _Dest, (std.rb*)s);
+		DataRecordWriteUninitializedMove(_First, _Last, _Dest, (std.DataRecordWriteAllocator*)s);
 	}
 
-	internal static unsafe ulong ivx(std.rd* _Al)
+	internal static unsafe ulong DataRecordReadAllocatorMaxSize(std.DataRecordReadAllocator* _Al)
 	{
 		return 576460752303423487uL;
 	}
 
-	internal static unsafe std.rd* mzf(std.rc* s)
+	internal static unsafe std.DataRecordReadAllocator* DataRecordReadVectorAllocGetAllocatorConst(std.DataRecordReadVectorAlloc* s)
 	{
-		return (std.rd*)s;
+		return (std.DataRecordReadAllocator*)s;
 	}
 
-	internal static unsafe void ivy(std.qa* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void DataRecordReadUmoveIfNoexceptTagged(std.DataRecordReadVector* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		ixz(_First, _Last, _Dest, (std.rd*)s);
+		DataRecordReadUninitializedMove(_First, _Last, _Dest, (std.DataRecordReadAllocator*)s);
 	}
 
-	internal static unsafe ulong ivz(std.rf* _Al)
+	internal static unsafe ulong LedChangedAllocatorMaxSize(std.LedChangedAllocator* _Al)
 	{
 		return 658812288346769700uL;
 	}
 
-	internal static unsafe std.rf* mzi(std.re* s)
+	internal static unsafe std.LedChangedAllocator* LedChangedVectorAllocGetAllocatorConst(std.LedChangedVectorAlloc* s)
 	{
-		return (std.rf*)s;
+		return (std.LedChangedAllocator*)s;
 	}
 
-	internal static unsafe void iwa(std.qb* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void LedChangedUmoveIfNoexceptTagged(std.LedChangedVector* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		iyb(_First, _Last, _Dest, (std.rf*)s);
+		LedChangedUninitializedMove(_First, _Last, _Dest, (std.LedChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong iwb(std.rh* _Al)
+	internal static unsafe ulong ConfigurationChangingAllocatorMaxSize(std.ConfigurationChangingAllocator* _Al)
 	{
 		return 922337203685477580uL;
 	}
 
-	internal static unsafe std.rh* mzl(std.rg* s)
+	internal static unsafe std.ConfigurationChangingAllocator* ConfigurationChangingVectorAllocGetAllocatorConst(std.ConfigurationChangingVectorAlloc* s)
 	{
-		return (std.rh*)s;
+		return (std.ConfigurationChangingAllocator*)s;
 	}
 
-	internal static unsafe void iwc(std.qc* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void ConfigurationChangingUmoveIfNoexceptTagged(std.ConfigurationChangingVector* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		iyd(_First, _Last, _Dest, (std.rh*)s);
+		ConfigurationChangingUninitializedMove(_First, _Last, _Dest, (std.ConfigurationChangingAllocator*)s);
 	}
 
-	internal static unsafe ulong iwd(std.rj* _Al)
+	internal static unsafe ulong InstanceConfigurationChangedAllocatorMaxSize(std.InstanceConfigurationChangedAllocator* _Al)
 	{
 		return 461168601842738790uL;
 	}
 
-	internal static unsafe std.rj* mzo(std.ri* s)
+	internal static unsafe std.InstanceConfigurationChangedAllocator* InstanceConfigurationChangedVectorAllocGetAllocatorConst(std.InstanceConfigurationChangedVectorAlloc* s)
 	{
-		return (std.rj*)s;
+		return (std.InstanceConfigurationChangedAllocator*)s;
 	}
 
-	internal static unsafe void iwe(std.qd* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void InstanceConfigurationChangedUmoveIfNoexceptTagged(std.InstanceConfigurationChangedVector* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		iyg(_First, _Last, _Dest, (std.rj*)s);
+		InstanceConfigurationChangedUninitializedMove(_First, _Last, _Dest, (std.InstanceConfigurationChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong iwf(std.rl* _Al)
+	internal static unsafe ulong OperatingStateChangedAllocatorMaxSize(std.OperatingStateChangedAllocator* _Al)
 	{
 		return 658812288346769700uL;
 	}
 
-	internal static unsafe std.rl* mzr(std.rk* s)
+	internal static unsafe std.OperatingStateChangedAllocator* OperatingStateChangedVectorAllocGetAllocatorConst(std.OperatingStateChangedVectorAlloc* s)
 	{
-		return (std.rl*)s;
+		return (std.OperatingStateChangedAllocator*)s;
 	}
 
-	internal static unsafe void iwg(std.qe* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void OperatingStateChangedUmoveIfNoexceptTagged(std.OperatingStateChangedVector* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		iyj(_First, _Last, _Dest, (std.rl*)s);
+		OperatingStateChangedUninitializedMove(_First, _Last, _Dest, (std.OperatingStateChangedAllocator*)s);
 	}
 
-	internal static unsafe ulong iwh(std.rn* _Al)
+	internal static unsafe ulong EndOfCycleAllocatorMaxSize(std.EndOfCycleAllocator* _Al)
 	{
 		return 461168601842738790uL;
 	}
 
-	internal static unsafe std.rn* mzu(std.rm* s)
+	internal static unsafe std.EndOfCycleAllocator* EndOfCycleVectorAllocGetAllocatorConst(std.EndOfCycleVectorAlloc* s)
 	{
-		return (std.rn*)s;
+		return (std.EndOfCycleAllocator*)s;
 	}
 
-	internal static unsafe void iwi(std.qf* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void EndOfCycleUmoveIfNoexceptTagged(std.EndOfCycleVector* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.OverloadTag __unnamed003)
 	{
-		iyl(_First, _Last, _Dest, (std.rn*)s);
+		EndOfCycleUninitializedMove(_First, _Last, _Dest, (std.EndOfCycleAllocator*)s);
 	}
 
-	internal static unsafe std.qj* mzx(std.rq* s)
+	internal static unsafe std.InternalTagInfoAllocator* InternalTagInfoPairGetFirstConst(std.InternalTagInfoCompressedPair* s)
 	{
-		return (std.qj*)s;
+		return (std.InternalTagInfoAllocator*)s;
 	}
 
-	internal static unsafe std.ql* naa(std.rs* s)
+	internal static unsafe std.RackOrStationFaultEventAllocator* RackOrStationFaultEventPairGetFirstConst(std.RackOrStationFaultEventCompressedPair* s)
 	{
-		return (std.ql*)s;
+		return (std.RackOrStationFaultEventAllocator*)s;
 	}
 
-	internal static unsafe std.qn* nad(std.ru* s)
+	internal static unsafe std.UpdateEventDoneAllocator* UpdateEventDonePairGetFirstConst(std.UpdateEventDoneCompressedPair* s)
 	{
-		return (std.qn*)s;
+		return (std.UpdateEventDoneAllocator*)s;
 	}
 
-	internal static unsafe std.qp* nag(std.rw* s)
+	internal static unsafe std.StatusEventDoneAllocator* StatusEventDonePairGetFirstConst(std.StatusEventDoneCompressedPair* s)
 	{
-		return (std.qp*)s;
+		return (std.StatusEventDoneAllocator*)s;
 	}
 
-	internal static unsafe std.qr* naj(std.ry* s)
+	internal static unsafe std.ProfileEventDoneAllocator* ProfileEventDonePairGetFirstConst(std.ProfileEventDoneCompressedPair* s)
 	{
-		return (std.qr*)s;
+		return (std.ProfileEventDoneAllocator*)s;
 	}
 
-	internal static unsafe std.qt* nam(std.sa* s)
+	internal static unsafe std.SyncPointReachedAllocator* SyncPointReachedPairGetFirstConst(std.SyncPointReachedCompressedPair* s)
 	{
-		return (std.qt*)s;
+		return (std.SyncPointReachedAllocator*)s;
 	}
 
-	internal static unsafe std.qv* nap(std.sc* s)
+	internal static unsafe std.PullOrPlugEventDoneAllocator* PullOrPlugEventDonePairGetFirstConst(std.PullOrPlugEventDoneCompressedPair* s)
 	{
-		return (std.qv*)s;
+		return (std.PullOrPlugEventDoneAllocator*)s;
 	}
 
-	internal static unsafe std.qx* nas(std.se* s)
+	internal static unsafe std.ProcessEventDoneAllocator* ProcessEventDonePairGetFirstConst(std.ProcessEventDoneCompressedPair* s)
 	{
-		return (std.qx*)s;
+		return (std.ProcessEventDoneAllocator*)s;
 	}
 
-	internal static unsafe std.qz* nav(std.sg* s)
+	internal static unsafe std.AlarmNotificationDoneAllocator* AlarmNotificationDonePairGetFirstConst(std.AlarmNotificationDoneCompressedPair* s)
 	{
-		return (std.qz*)s;
+		return (std.AlarmNotificationDoneAllocator*)s;
 	}
 
-	internal static unsafe std.rb* nay(std.si* s)
+	internal static unsafe std.DataRecordWriteAllocator* DataRecordWritePairGetFirstConst(std.DataRecordWriteCompressedPair* s)
 	{
-		return (std.rb*)s;
+		return (std.DataRecordWriteAllocator*)s;
 	}
 
-	internal static unsafe std.rd* nbb(std.sk* s)
+	internal static unsafe std.DataRecordReadAllocator* DataRecordReadPairGetFirstConst(std.DataRecordReadCompressedPair* s)
 	{
-		return (std.rd*)s;
+		return (std.DataRecordReadAllocator*)s;
 	}
 
-	internal static unsafe std.rf* nbe(std.sm* s)
+	internal static unsafe std.LedChangedAllocator* LedChangedPairGetFirstConst(std.LedChangedCompressedPair* s)
 	{
-		return (std.rf*)s;
+		return (std.LedChangedAllocator*)s;
 	}
 
-	internal static unsafe std.rh* nbh(std.so* s)
+	internal static unsafe std.ConfigurationChangingAllocator* ConfigurationChangingPairGetFirstConst(std.ConfigurationChangingCompressedPair* s)
 	{
-		return (std.rh*)s;
+		return (std.ConfigurationChangingAllocator*)s;
 	}
 
-	internal static unsafe std.rj* nbk(std.sq* s)
+	internal static unsafe std.InstanceConfigurationChangedAllocator* InstanceConfigurationChangedPairGetFirstConst(std.InstanceConfigurationChangedCompressedPair* s)
 	{
-		return (std.rj*)s;
+		return (std.InstanceConfigurationChangedAllocator*)s;
 	}
 
-	internal static unsafe std.rl* nbn(std.ss* s)
+	internal static unsafe std.OperatingStateChangedAllocator* OperatingStateChangedPairGetFirstConst(std.OperatingStateChangedCompressedPair* s)
 	{
-		return (std.rl*)s;
+		return (std.OperatingStateChangedAllocator*)s;
 	}
 
-	internal static unsafe std.rn* nbq(std.su* s)
+	internal static unsafe std.EndOfCycleAllocator* EndOfCyclePairGetFirstConst(std.EndOfCycleCompressedPair* s)
 	{
-		return (std.rn*)s;
+		return (std.EndOfCycleAllocator*)s;
 	}
 
 	/// <summary>
 	/// The body is empty, so nothing happens per element on this path and _Al and _Tag are not
 	/// read.
 	/// </summary>
-	internal static unsafe void iwj(SInternalTagInfo* _First, SInternalTagInfo* _Last, std.qj* _Al, std.OverloadTag _Tag)
+	internal static unsafe void InternalTagInfoDestroyRangeTagged(SInternalTagInfo* _First, SInternalTagInfo* _Last, std.InternalTagInfoAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
 	/// <summary>
 	/// Also has an empty body; the range is left as it is.
 	/// </summary>
-	internal static unsafe void iwk(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, std.ql* _Al, std.OverloadTag _Tag)
+	internal static unsafe void RackOrStationFaultEventDestroyRangeTagged(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, std.RackOrStationFaultEventAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwl(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, std.qn* _Al, std.OverloadTag _Tag)
+	internal static unsafe void UpdateEventDoneDestroyRangeTagged(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, std.UpdateEventDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwm(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, std.qp* _Al, std.OverloadTag _Tag)
+	internal static unsafe void StatusEventDoneDestroyRangeTagged(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, std.StatusEventDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwn(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, std.qr* _Al, std.OverloadTag _Tag)
+	internal static unsafe void ProfileEventDoneDestroyRangeTagged(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, std.ProfileEventDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwo(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, std.qt* _Al, std.OverloadTag _Tag)
+	internal static unsafe void SyncPointReachedDestroyRangeTagged(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, std.SyncPointReachedAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwp(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, std.qv* _Al, std.OverloadTag _Tag)
+	internal static unsafe void PullOrPlugEventDoneDestroyRangeTagged(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, std.PullOrPlugEventDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwq(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, std.qx* _Al, std.OverloadTag _Tag)
+	internal static unsafe void ProcessEventDoneDestroyRangeTagged(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, std.ProcessEventDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwr(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, std.qz* _Al, std.OverloadTag _Tag)
+	internal static unsafe void AlarmNotificationDoneDestroyRangeTagged(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, std.AlarmNotificationDoneAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iws(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, std.rb* _Al, std.OverloadTag _Tag)
+	internal static unsafe void DataRecordWriteDestroyRangeTagged(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, std.DataRecordWriteAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwt(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, std.rd* _Al, std.OverloadTag _Tag)
+	internal static unsafe void DataRecordReadDestroyRangeTagged(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, std.DataRecordReadAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwu(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, std.rf* _Al, std.OverloadTag _Tag)
+	internal static unsafe void LedChangedDestroyRangeTagged(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, std.LedChangedAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwv(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, std.rh* _Al, std.OverloadTag _Tag)
+	internal static unsafe void ConfigurationChangingDestroyRangeTagged(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, std.ConfigurationChangingAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iww(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, std.rj* _Al, std.OverloadTag _Tag)
+	internal static unsafe void InstanceConfigurationChangedDestroyRangeTagged(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, std.InstanceConfigurationChangedAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwx(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, std.rl* _Al, std.OverloadTag _Tag)
+	internal static unsafe void OperatingStateChangedDestroyRangeTagged(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, std.OperatingStateChangedAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
-	internal static unsafe void iwy(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, std.rn* _Al, std.OverloadTag _Tag)
+	internal static unsafe void EndOfCycleDestroyRangeTagged(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, std.EndOfCycleAllocator* _Al, std.OverloadTag _Tag)
 	{
 	}
 
@@ -1025,7 +1030,7 @@ internal partial class Module1
 	/// distance is divided by the 678-byte element size, so pointers 2034 bytes apart give 3.
 	/// Integer division truncates, and a _Last below _First gives a negative count.
 	/// </summary>
-	internal static unsafe long ixa(SInternalTagInfo** _First, SInternalTagInfo** _Last)
+	internal static unsafe long InternalTagInfoDistance(SInternalTagInfo** _First, SInternalTagInfo** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 678;
 	}
@@ -1034,7 +1039,7 @@ internal partial class Module1
 	/// Returns the byte size of _Count 678-byte elements. It saturates to ulong.MaxValue once
 	/// _Count exceeds ulong.MaxValue / 678, so an overflowing request never reads as a small size.
 	/// </summary>
-	internal static ulong ixb(ulong _Count)
+	internal static ulong GetSizeOf678ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 678;
 		return (27207587129365120uL >= _Count) ? num : ulong.MaxValue;
@@ -1042,9 +1047,9 @@ internal partial class Module1
 
 	/// <summary>
 	/// The divisor 28 must match the element size used by the allocator and size helper for this
-	/// type, ixe. Otherwise counts and buffer sizes disagree.
+	/// type, GetSizeOf28ByteElements. Otherwise counts and buffer sizes disagree.
 	/// </summary>
-	internal static unsafe long ixd(SOnRackOrStationFaultEventParameter** _First, SOnRackOrStationFaultEventParameter** _Last)
+	internal static unsafe long RackOrStationFaultEventDistance(SOnRackOrStationFaultEventParameter** _First, SOnRackOrStationFaultEventParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 28;
 	}
@@ -1053,43 +1058,44 @@ internal partial class Module1
 	/// Saturating size for 28-byte elements. 10 elements give 280, and any count above
 	/// 658812288346769700 gives ulong.MaxValue.
 	/// </summary>
-	internal static ulong ixe(ulong _Count)
+	internal static ulong GetSizeOf28ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 28;
 		return (658812288346769700uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long ixg(SOnUpdateEventDoneParameter** _First, SOnUpdateEventDoneParameter** _Last)
+	internal static unsafe long UpdateEventDoneDistance(SOnUpdateEventDoneParameter** _First, SOnUpdateEventDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 24;
 	}
 
 	/// <summary>
-	/// Saturating size for 24-byte elements. The same bound appears in irf, irg and ivh.
+	/// Saturating size for 24-byte elements. The same bound appears in
+	/// ProfileEventDoneVectorMaxSize, ProfileEventDoneAllocate and UpdateEventDoneAllocatorMaxSize.
 	/// </summary>
-	internal static ulong ixh(ulong _Count)
+	internal static ulong GetSizeOf24ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 24;
 		return (768614336404564650uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long ixj(SOnStatusEventDoneParameter** _First, SOnStatusEventDoneParameter** _Last)
+	internal static unsafe long StatusEventDoneDistance(SOnStatusEventDoneParameter** _First, SOnStatusEventDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 24;
 	}
 
-	internal static unsafe long ixl(SOnProfileEventDoneParameter** _First, SOnProfileEventDoneParameter** _Last)
+	internal static unsafe long ProfileEventDoneDistance(SOnProfileEventDoneParameter** _First, SOnProfileEventDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 24;
 	}
 
-	internal static unsafe long ixn(SOnSyncPointReachedParameter** _First, SOnSyncPointReachedParameter** _Last)
+	internal static unsafe long SyncPointReachedDistance(SOnSyncPointReachedParameter** _First, SOnSyncPointReachedParameter** _Last)
 	{
 		// 48-byte elements, so pointers 480 bytes apart give 10.
 		return ((long)*_Last - (long)*_First) / 48;
 	}
 
-	internal static unsafe long ixp(SOnPullOrPlugEventDoneParameter** _First, SOnPullOrPlugEventDoneParameter** _Last)
+	internal static unsafe long PullOrPlugEventDoneDistance(SOnPullOrPlugEventDoneParameter** _First, SOnPullOrPlugEventDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 32;
 	}
@@ -1098,32 +1104,32 @@ internal partial class Module1
 	/// Saturating size for 32-byte elements. It is shared by the pull/plug and data-record-read
 	/// types, which have the same size.
 	/// </summary>
-	internal static ulong ixq(ulong _Count)
+	internal static ulong GetSizeOf32ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 32;
 		return (576460752303423487uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long ixs(SOnProcessEventDoneParameter** _First, SOnProcessEventDoneParameter** _Last)
+	internal static unsafe long ProcessEventDoneDistance(SOnProcessEventDoneParameter** _First, SOnProcessEventDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 36;
 	}
 
 	/// <summary>
-	/// Saturating size for 36-byte elements, matching the bound used by ish.
+	/// Saturating size for 36-byte elements, matching the bound used by ProcessEventDoneAllocate.
 	/// </summary>
-	internal static ulong ixt(ulong _Count)
+	internal static ulong GetSizeOf36ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 36;
 		return (512409557603043100uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long ixv(SOnAlarmNotificationDoneParameter** _First, SOnAlarmNotificationDoneParameter** _Last)
+	internal static unsafe long AlarmNotificationDoneDistance(SOnAlarmNotificationDoneParameter** _First, SOnAlarmNotificationDoneParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 28;
 	}
 
-	internal static unsafe long ixx(SOnDataRecordWriteParameter** _First, SOnDataRecordWriteParameter** _Last)
+	internal static unsafe long DataRecordWriteDistance(SOnDataRecordWriteParameter** _First, SOnDataRecordWriteParameter** _Last)
 	{
 		// 64032-byte elements, so the distance must be a whole multiple of 64032 to give an exact
 		// count.
@@ -1134,51 +1140,54 @@ internal partial class Module1
 	/// Saturating size for 64032-byte elements. Even one element is 64032 bytes, and any count
 	/// above 288086332985219 gives ulong.MaxValue.
 	/// </summary>
-	internal static ulong ixy(ulong _Count)
+	internal static ulong GetSizeOf64032ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 64032;
 		return (288086332985219uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long iya(SOnDataRecordReadParameter** _First, SOnDataRecordReadParameter** _Last)
+	internal static unsafe long DataRecordReadDistance(SOnDataRecordReadParameter** _First, SOnDataRecordReadParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 32;
 	}
 
-	internal static unsafe long iyc(SOnLedChangedParameter** _First, SOnLedChangedParameter** _Last)
+	internal static unsafe long LedChangedDistance(SOnLedChangedParameter** _First, SOnLedChangedParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 28;
 	}
 
-	internal static unsafe long iye(SOnConfigurationChangingParameter** _First, SOnConfigurationChangingParameter** _Last)
+	internal static unsafe long ConfigurationChangingDistance(SOnConfigurationChangingParameter** _First, SOnConfigurationChangingParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 20;
 	}
 
 	/// <summary>
-	/// Saturating size for 20-byte elements, matching the bound in itz, iua and iwb.
+	/// Saturating size for 20-byte elements, matching the bound in
+	/// ConfigurationChangingVectorMaxSize, ConfigurationChangingAllocate and
+	/// ConfigurationChangingAllocatorMaxSize.
 	/// </summary>
-	internal static ulong iyf(ulong _Count)
+	internal static ulong GetSizeOf20ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 20;
 		return (922337203685477580uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long iyh(SOnInstanceConfigurationChangedParameter** _First, SOnInstanceConfigurationChangedParameter** _Last)
+	internal static unsafe long InstanceConfigurationChangedDistance(SOnInstanceConfigurationChangedParameter** _First, SOnInstanceConfigurationChangedParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 40;
 	}
 
 	/// <summary>
-	/// Saturating size for 40-byte elements, matching the bound in iui and iuj.
+	/// Saturating size for 40-byte elements, matching the bound in
+	/// InstanceConfigurationChangedVectorMaxSize and InstanceConfigurationChangedAllocate.
 	/// </summary>
-	internal static ulong iyi(ulong _Count)
+	internal static ulong GetSizeOf40ByteElements(ulong _Count)
 	{
 		ulong num = _Count * 40;
 		return (461168601842738790uL >= _Count) ? num : ulong.MaxValue;
 	}
 
-	internal static unsafe long iyk(SOnOperatingStateChangedParameter** _First, SOnOperatingStateChangedParameter** _Last)
+	internal static unsafe long OperatingStateChangedDistance(SOnOperatingStateChangedParameter** _First, SOnOperatingStateChangedParameter** _Last)
 	{
 		return ((long)*_Last - (long)*_First) / 28;
 	}

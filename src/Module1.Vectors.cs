@@ -55,82 +55,82 @@ internal partial class Module1
 		vector[2] = null;
 	}
 
-	internal static unsafe SOnProfileEventDoneParameter* ixk(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.qr* _Al)
+	internal static unsafe SOnProfileEventDoneParameter* ProfileEventDoneUninitializedMove(SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.ProfileEventDoneAllocator* _Al)
 	{
 		return (SOnProfileEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnSyncPointReachedParameter* ixm(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.qt* _Al)
+	internal static unsafe SOnSyncPointReachedParameter* SyncPointReachedUninitializedMove(SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.SyncPointReachedAllocator* _Al)
 	{
 		return (SOnSyncPointReachedParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnPullOrPlugEventDoneParameter* ixo(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.qv* _Al)
+	internal static unsafe SOnPullOrPlugEventDoneParameter* PullOrPlugEventDoneUninitializedMove(SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.PullOrPlugEventDoneAllocator* _Al)
 	{
 		return (SOnPullOrPlugEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnProcessEventDoneParameter* ixr(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.qx* _Al)
+	internal static unsafe SOnProcessEventDoneParameter* ProcessEventDoneUninitializedMove(SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.ProcessEventDoneAllocator* _Al)
 	{
 		return (SOnProcessEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnAlarmNotificationDoneParameter* ixu(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.qz* _Al)
+	internal static unsafe SOnAlarmNotificationDoneParameter* AlarmNotificationDoneUninitializedMove(SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.AlarmNotificationDoneAllocator* _Al)
 	{
 		return (SOnAlarmNotificationDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnDataRecordWriteParameter* ixw(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.rb* _Al)
+	internal static unsafe SOnDataRecordWriteParameter* DataRecordWriteUninitializedMove(SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.DataRecordWriteAllocator* _Al)
 	{
 		return (SOnDataRecordWriteParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnDataRecordReadParameter* ixz(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.rd* _Al)
+	internal static unsafe SOnDataRecordReadParameter* DataRecordReadUninitializedMove(SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.DataRecordReadAllocator* _Al)
 	{
 		return (SOnDataRecordReadParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnLedChangedParameter* iyb(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.rf* _Al)
+	internal static unsafe SOnLedChangedParameter* LedChangedUninitializedMove(SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.LedChangedAllocator* _Al)
 	{
 		return (SOnLedChangedParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnConfigurationChangingParameter* iyd(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.rh* _Al)
+	internal static unsafe SOnConfigurationChangingParameter* ConfigurationChangingUninitializedMove(SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.ConfigurationChangingAllocator* _Al)
 	{
 		return (SOnConfigurationChangingParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnInstanceConfigurationChangedParameter* iyg(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.rj* _Al)
+	internal static unsafe SOnInstanceConfigurationChangedParameter* InstanceConfigurationChangedUninitializedMove(SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.InstanceConfigurationChangedAllocator* _Al)
 	{
 		return (SOnInstanceConfigurationChangedParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnOperatingStateChangedParameter* iyj(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.rl* _Al)
+	internal static unsafe SOnOperatingStateChangedParameter* OperatingStateChangedUninitializedMove(SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OperatingStateChangedAllocator* _Al)
 	{
 		return (SOnOperatingStateChangedParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnEndOfCycleParameter* iyl(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.rn* _Al)
+	internal static unsafe SOnEndOfCycleParameter* EndOfCycleUninitializedMove(SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.EndOfCycleAllocator* _Al)
 	{
 		return (SOnEndOfCycleParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SInternalTagInfo* iwz(SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.qj* _Al)
+	internal static unsafe SInternalTagInfo* InternalTagInfoUninitializedMove(SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.InternalTagInfoAllocator* _Al)
 	{
 		return (SInternalTagInfo*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnRackOrStationFaultEventParameter* ixc(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.ql* _Al)
+	internal static unsafe SOnRackOrStationFaultEventParameter* RackOrStationFaultEventUninitializedMove(SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.RackOrStationFaultEventAllocator* _Al)
 	{
 		return (SOnRackOrStationFaultEventParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnUpdateEventDoneParameter* ixf(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.qn* _Al)
+	internal static unsafe SOnUpdateEventDoneParameter* UpdateEventDoneUninitializedMove(SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.UpdateEventDoneAllocator* _Al)
 	{
 		return (SOnUpdateEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}
 
-	internal static unsafe SOnStatusEventDoneParameter* ixi(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.qp* _Al)
+	internal static unsafe SOnStatusEventDoneParameter* StatusEventDoneUninitializedMove(SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.StatusEventDoneAllocator* _Al)
 	{
 		return (SOnStatusEventDoneParameter*)MoveElements(_First, _Last, _Dest);
 	}

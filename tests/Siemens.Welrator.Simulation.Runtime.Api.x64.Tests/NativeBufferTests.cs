@@ -8,9 +8,9 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 		[Fact]
 		public void AllocatorFollowsTheSizeRule()
 		{
-			Assert.True(Module1.irg(null, 0) == null);
+			Assert.True(Module1.ProfileEventDoneAllocate(null, 0) == null);
 
-			byte* small = (byte*)Module1.irg(null, 2);
+			byte* small = (byte*)Module1.ProfileEventDoneAllocate(null, 2);
 			for (int i = 0; i < 48; i++)
 				small[i] = (byte)i;
 			Assert.Equal(47, small[47]);
@@ -26,7 +26,7 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			Module1.Tidy(&vector);
 			Assert.True(pointers[0] == null && pointers[2] == null);
 
-			Assert.Throws<OutOfMemoryException>(() => Module1.irg(null, 768614336404564651ul));
+			Assert.Throws<OutOfMemoryException>(() => Module1.ProfileEventDoneAllocate(null, 768614336404564651ul));
 		}
 
 		[Fact]
@@ -89,10 +89,10 @@ namespace Siemens.Welrator.Simulation.Runtime.Tests
 			SOnProfileEventDoneParameter* destination = stackalloc SOnProfileEventDoneParameter[3];
 			for (int k = 0; k < 72; k++)
 				((byte*)source)[k] = (byte)k;
-			SOnProfileEventDoneParameter* end = Module1.ire(null, source, source + 3, destination);
+			SOnProfileEventDoneParameter* end = Module1.ProfileEventDoneUmove(null, source, source + 3, destination);
 			Assert.True(end == destination + 3);
 			Assert.Equal(71, ((byte*)destination)[71]);
-			Assert.Equal(3, Module1.ixl(&destination, &end));
+			Assert.Equal(3, Module1.ProfileEventDoneDistance(&destination, &end));
 		}
 	}
 }
