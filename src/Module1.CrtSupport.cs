@@ -43,7 +43,7 @@ internal partial class Module1
     }
 
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
-    internal static unsafe std.ej* AssignEmptyBase(std.ej* self, std.ej* other)
+    internal static unsafe std.EmptyBase* AssignEmptyBase(std.EmptyBase* self, std.EmptyBase* other)
     {
         return self;
     }

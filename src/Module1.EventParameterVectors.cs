@@ -637,10 +637,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// __unnamed003 is never read. Only the cast s and the three element pointers reach
+	/// _Tag is never read. Only the cast s and the three element pointers reach
 	/// InternalTagInfoUninitializedMove.
 	/// </summary>
-	internal static unsafe void InternalTagInfoUmoveIfNoexceptTagged(std.InternalTagInfoVector* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void InternalTagInfoUmoveIfNoexceptTagged(std.InternalTagInfoVector* s, SInternalTagInfo* _First, SInternalTagInfo* _Last, SInternalTagInfo* _Dest, std.OverloadTag _Tag)
 	{
 		InternalTagInfoUninitializedMove(_First, _Last, _Dest, (std.InternalTagInfoAllocator*)s);
 	}
@@ -659,7 +659,7 @@ internal partial class Module1
 	/// Same shape as InternalTagInfoUmoveIfNoexceptTagged. The tag argument is ignored, and s is
 	/// passed on as std.RackOrStationFaultEventAllocator*.
 	/// </summary>
-	internal static unsafe void RackOrStationFaultEventUmoveIfNoexceptTagged(std.RackOrStationFaultEventVector* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void RackOrStationFaultEventUmoveIfNoexceptTagged(std.RackOrStationFaultEventVector* s, SOnRackOrStationFaultEventParameter* _First, SOnRackOrStationFaultEventParameter* _Last, SOnRackOrStationFaultEventParameter* _Dest, std.OverloadTag _Tag)
 	{
 		RackOrStationFaultEventUninitializedMove(_First, _Last, _Dest, (std.RackOrStationFaultEventAllocator*)s);
 	}
@@ -674,7 +674,7 @@ internal partial class Module1
 		return (std.UpdateEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void UpdateEventDoneUmoveIfNoexceptTagged(std.UpdateEventDoneVector* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void UpdateEventDoneUmoveIfNoexceptTagged(std.UpdateEventDoneVector* s, SOnUpdateEventDoneParameter* _First, SOnUpdateEventDoneParameter* _Last, SOnUpdateEventDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		UpdateEventDoneUninitializedMove(_First, _Last, _Dest, (std.UpdateEventDoneAllocator*)s);
 	}
@@ -689,7 +689,7 @@ internal partial class Module1
 		return (std.StatusEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void StatusEventDoneUmoveIfNoexceptTagged(std.StatusEventDoneVector* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void StatusEventDoneUmoveIfNoexceptTagged(std.StatusEventDoneVector* s, SOnStatusEventDoneParameter* _First, SOnStatusEventDoneParameter* _Last, SOnStatusEventDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		StatusEventDoneUninitializedMove(_First, _Last, _Dest, (std.StatusEventDoneAllocator*)s);
 	}
@@ -704,7 +704,7 @@ internal partial class Module1
 		return (std.ProfileEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ProfileEventDoneUmoveIfNoexceptTagged(std.ProfileEventDoneVector* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void ProfileEventDoneUmoveIfNoexceptTagged(std.ProfileEventDoneVector* s, SOnProfileEventDoneParameter* _First, SOnProfileEventDoneParameter* _Last, SOnProfileEventDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		ProfileEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProfileEventDoneAllocator*)s);
 	}
@@ -719,7 +719,7 @@ internal partial class Module1
 		return (std.SyncPointReachedAllocator*)s;
 	}
 
-	internal static unsafe void SyncPointReachedUmoveIfNoexceptTagged(std.SyncPointReachedVector* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void SyncPointReachedUmoveIfNoexceptTagged(std.SyncPointReachedVector* s, SOnSyncPointReachedParameter* _First, SOnSyncPointReachedParameter* _Last, SOnSyncPointReachedParameter* _Dest, std.OverloadTag _Tag)
 	{
 		SyncPointReachedUninitializedMove(_First, _Last, _Dest, (std.SyncPointReachedAllocator*)s);
 	}
@@ -734,7 +734,7 @@ internal partial class Module1
 		return (std.PullOrPlugEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void PullOrPlugEventDoneUmoveIfNoexceptTagged(std.PullOrPlugEventDoneVector* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void PullOrPlugEventDoneUmoveIfNoexceptTagged(std.PullOrPlugEventDoneVector* s, SOnPullOrPlugEventDoneParameter* _First, SOnPullOrPlugEventDoneParameter* _Last, SOnPullOrPlugEventDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		PullOrPlugEventDoneUninitializedMove(_First, _Last, _Dest, (std.PullOrPlugEventDoneAllocator*)s);
 	}
@@ -749,7 +749,7 @@ internal partial class Module1
 		return (std.ProcessEventDoneAllocator*)s;
 	}
 
-	internal static unsafe void ProcessEventDoneUmoveIfNoexceptTagged(std.ProcessEventDoneVector* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void ProcessEventDoneUmoveIfNoexceptTagged(std.ProcessEventDoneVector* s, SOnProcessEventDoneParameter* _First, SOnProcessEventDoneParameter* _Last, SOnProcessEventDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		ProcessEventDoneUninitializedMove(_First, _Last, _Dest, (std.ProcessEventDoneAllocator*)s);
 	}
@@ -764,7 +764,7 @@ internal partial class Module1
 		return (std.AlarmNotificationDoneAllocator*)s;
 	}
 
-	internal static unsafe void AlarmNotificationDoneUmoveIfNoexceptTagged(std.AlarmNotificationDoneVector* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void AlarmNotificationDoneUmoveIfNoexceptTagged(std.AlarmNotificationDoneVector* s, SOnAlarmNotificationDoneParameter* _First, SOnAlarmNotificationDoneParameter* _Last, SOnAlarmNotificationDoneParameter* _Dest, std.OverloadTag _Tag)
 	{
 		AlarmNotificationDoneUninitializedMove(_First, _Last, _Dest, (std.AlarmNotificationDoneAllocator*)s);
 	}
@@ -779,7 +779,7 @@ internal partial class Module1
 		return (std.DataRecordWriteAllocator*)s;
 	}
 
-	internal static unsafe void DataRecordWriteUmoveIfNoexceptTagged(std.DataRecordWriteVector* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void DataRecordWriteUmoveIfNoexceptTagged(std.DataRecordWriteVector* s, SOnDataRecordWriteParameter* _First, SOnDataRecordWriteParameter* _Last, SOnDataRecordWriteParameter* _Dest, std.OverloadTag _Tag)
 	{
 		DataRecordWriteUninitializedMove(_First, _Last, _Dest, (std.DataRecordWriteAllocator*)s);
 	}
@@ -794,7 +794,7 @@ internal partial class Module1
 		return (std.DataRecordReadAllocator*)s;
 	}
 
-	internal static unsafe void DataRecordReadUmoveIfNoexceptTagged(std.DataRecordReadVector* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void DataRecordReadUmoveIfNoexceptTagged(std.DataRecordReadVector* s, SOnDataRecordReadParameter* _First, SOnDataRecordReadParameter* _Last, SOnDataRecordReadParameter* _Dest, std.OverloadTag _Tag)
 	{
 		DataRecordReadUninitializedMove(_First, _Last, _Dest, (std.DataRecordReadAllocator*)s);
 	}
@@ -809,7 +809,7 @@ internal partial class Module1
 		return (std.LedChangedAllocator*)s;
 	}
 
-	internal static unsafe void LedChangedUmoveIfNoexceptTagged(std.LedChangedVector* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void LedChangedUmoveIfNoexceptTagged(std.LedChangedVector* s, SOnLedChangedParameter* _First, SOnLedChangedParameter* _Last, SOnLedChangedParameter* _Dest, std.OverloadTag _Tag)
 	{
 		LedChangedUninitializedMove(_First, _Last, _Dest, (std.LedChangedAllocator*)s);
 	}
@@ -824,7 +824,7 @@ internal partial class Module1
 		return (std.ConfigurationChangingAllocator*)s;
 	}
 
-	internal static unsafe void ConfigurationChangingUmoveIfNoexceptTagged(std.ConfigurationChangingVector* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void ConfigurationChangingUmoveIfNoexceptTagged(std.ConfigurationChangingVector* s, SOnConfigurationChangingParameter* _First, SOnConfigurationChangingParameter* _Last, SOnConfigurationChangingParameter* _Dest, std.OverloadTag _Tag)
 	{
 		ConfigurationChangingUninitializedMove(_First, _Last, _Dest, (std.ConfigurationChangingAllocator*)s);
 	}
@@ -839,7 +839,7 @@ internal partial class Module1
 		return (std.InstanceConfigurationChangedAllocator*)s;
 	}
 
-	internal static unsafe void InstanceConfigurationChangedUmoveIfNoexceptTagged(std.InstanceConfigurationChangedVector* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void InstanceConfigurationChangedUmoveIfNoexceptTagged(std.InstanceConfigurationChangedVector* s, SOnInstanceConfigurationChangedParameter* _First, SOnInstanceConfigurationChangedParameter* _Last, SOnInstanceConfigurationChangedParameter* _Dest, std.OverloadTag _Tag)
 	{
 		InstanceConfigurationChangedUninitializedMove(_First, _Last, _Dest, (std.InstanceConfigurationChangedAllocator*)s);
 	}
@@ -854,7 +854,7 @@ internal partial class Module1
 		return (std.OperatingStateChangedAllocator*)s;
 	}
 
-	internal static unsafe void OperatingStateChangedUmoveIfNoexceptTagged(std.OperatingStateChangedVector* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void OperatingStateChangedUmoveIfNoexceptTagged(std.OperatingStateChangedVector* s, SOnOperatingStateChangedParameter* _First, SOnOperatingStateChangedParameter* _Last, SOnOperatingStateChangedParameter* _Dest, std.OverloadTag _Tag)
 	{
 		OperatingStateChangedUninitializedMove(_First, _Last, _Dest, (std.OperatingStateChangedAllocator*)s);
 	}
@@ -869,7 +869,7 @@ internal partial class Module1
 		return (std.EndOfCycleAllocator*)s;
 	}
 
-	internal static unsafe void EndOfCycleUmoveIfNoexceptTagged(std.EndOfCycleVector* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.OverloadTag __unnamed003)
+	internal static unsafe void EndOfCycleUmoveIfNoexceptTagged(std.EndOfCycleVector* s, SOnEndOfCycleParameter* _First, SOnEndOfCycleParameter* _Last, SOnEndOfCycleParameter* _Dest, std.OverloadTag _Tag)
 	{
 		EndOfCycleUninitializedMove(_First, _Last, _Dest, (std.EndOfCycleAllocator*)s);
 	}

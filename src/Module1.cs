@@ -436,13 +436,13 @@ internal partial class Module1 {
         return s;
     }
     /// <summary>
-    /// Runs RemoteInstanceController_Destruct on s first, then frees s only when bit 0 of A_0 is
+    /// Runs RemoteInstanceController_Destruct on s first, then frees s only when bit 0 of _Flags is
     /// set; other bits are ignored. The return value is always the incoming s, so after a delete it
     /// may only be compared, never dereferenced.
     /// </summary>
-    internal static unsafe void* RemoteInstanceControllerDeletingDestruct(CRemoteInstanceController* s, uint A_0) {
+    internal static unsafe void* RemoteInstanceControllerDeletingDestruct(CRemoteInstanceController* s, uint _Flags) {
         RemoteInstanceController_Destruct(s);
-        if ((A_0 & 1) != 0u) {
+        if ((_Flags & 1) != 0u) {
             delete(s);
         }
         return s;
@@ -593,7 +593,7 @@ internal partial class Module1 {
     /// Takes a range but does nothing with it. The slots hold plain pointers, so dropping them
     /// needs no per-element work.
     /// </summary>
-    internal static unsafe void ManagerInterfaceOrphanRange(std.ManagerInterfaceVector* s, CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1) {
+    internal static unsafe void ManagerInterfaceOrphanRange(std.ManagerInterfaceVector* s, CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last) {
         return;
     }
     internal static unsafe void ManagerInterfaceDestroy(std.ManagerInterfaceVector* s,
@@ -624,7 +624,7 @@ internal partial class Module1 {
     internal static unsafe void RemoteInstanceOrphanAll(std.RemoteInstanceVectorAlloc* s) {
         return;
     }
-    internal static unsafe void RemoteInstanceOrphanRange(std.RemoteInstanceVector* s, CRemoteInstanceController** A_0, CRemoteInstanceController** A_1) {
+    internal static unsafe void RemoteInstanceOrphanRange(std.RemoteInstanceVector* s, CRemoteInstanceController** _First, CRemoteInstanceController** _Last) {
         return;
     }
     internal static unsafe void RemoteInstanceDestroy(std.RemoteInstanceVector* s,
@@ -640,7 +640,7 @@ internal partial class Module1 {
     internal static unsafe std.ConnectionLostAllocator* ConnectionLostVectorAllocGetAllocator(std.ConnectionLostVectorAlloc* s) {
         return (std.ConnectionLostAllocator*)s;
     }
-    internal static unsafe void ConnectionLostOrphanRange(std.ConnectionLostVector* s, SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1) {
+    internal static unsafe void ConnectionLostOrphanRange(std.ConnectionLostVector* s, SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last) {
         return;
     }
     internal static unsafe std.ManagerInterfaceVectorValue* ManagerInterfacePairGetSecond(std.ManagerInterfaceCompressedPair* s) {
@@ -717,7 +717,7 @@ internal partial class Module1 {
     internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceUnfancy(CRemoteRunTimeManagerInterface** _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void ManagerInterfaceAllocatorDestroy(std.ManagerInterfaceAllocator* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr) {
+    internal static unsafe void ManagerInterfaceAllocatorDestroy(std.ManagerInterfaceAllocator* _Al, CRemoteRunTimeManagerInterface** _Ptr) {
         return;
     }
     internal static unsafe CRemoteRunTimeManagerInterface** ManagerInterfaceForward(CRemoteRunTimeManagerInterface** _Arg) {
@@ -726,7 +726,7 @@ internal partial class Module1 {
     /// <summary>
     /// Copies the 8-byte pointer value from s into slot _Ptr; the allocator argument is not used.
     /// </summary>
-    internal static unsafe void ManagerInterfaceAllocatorConstruct(std.ManagerInterfaceAllocator* __unnamed000, CRemoteRunTimeManagerInterface** _Ptr, CRemoteRunTimeManagerInterface** s) {
+    internal static unsafe void ManagerInterfaceAllocatorConstruct(std.ManagerInterfaceAllocator* _Al, CRemoteRunTimeManagerInterface** _Ptr, CRemoteRunTimeManagerInterface** s) {
         *(long*)_Ptr = *(long*)s;
     }
     internal static unsafe std.RemoteInstanceVectorValue* RemoteInstanceVectorValueAddressOf(std.RemoteInstanceVectorValue* _Val) {
@@ -735,13 +735,13 @@ internal partial class Module1 {
     internal static unsafe CRemoteInstanceController** RemoteInstanceUnfancy(CRemoteInstanceController** _Ptr) {
         return _Ptr;
     }
-    internal static unsafe void RemoteInstanceAllocatorDestroy(std.RemoteInstanceAllocator* __unnamed000, CRemoteInstanceController** _Ptr) {
+    internal static unsafe void RemoteInstanceAllocatorDestroy(std.RemoteInstanceAllocator* _Al, CRemoteInstanceController** _Ptr) {
         return;
     }
     internal static unsafe CRemoteInstanceController** RemoteInstanceForward(CRemoteInstanceController** _Arg) {
         return _Arg;
     }
-    internal static unsafe void RemoteInstanceAllocatorConstruct(std.RemoteInstanceAllocator* __unnamed000, CRemoteInstanceController** _Ptr, CRemoteInstanceController** s) {
+    internal static unsafe void RemoteInstanceAllocatorConstruct(std.RemoteInstanceAllocator* _Al, CRemoteInstanceController** _Ptr, CRemoteInstanceController** s) {
         *(long*)_Ptr = *(long*)s;
     }
     internal static unsafe SOnConnectionLostParameter* ConnectionLostForward(SOnConnectionLostParameter* _Arg) {
@@ -861,7 +861,7 @@ internal partial class Module1 {
     internal static unsafe std.ConnectionLostAllocator* ConnectionLostAllocatorReference(std.ConnectionLostAllocator* s) {
         return s;
     }
-    internal static unsafe ulong ManagerInterfaceAllocatorMaxSize(std.ManagerInterfaceAllocator* A_0) {
+    internal static unsafe ulong ManagerInterfaceAllocatorMaxSize(std.ManagerInterfaceAllocator* _Al) {
         return 2305843009213693951ul;
     }
     internal static unsafe std.ManagerInterfaceAllocator* ManagerInterfaceVectorAllocGetAllocatorConst(std.ManagerInterfaceVectorAlloc* s) {
@@ -875,7 +875,7 @@ internal partial class Module1 {
         std.OverloadTag u) {
         ManagerInterfaceUninitializedMove(_First, _Last, _Dest, (std.ManagerInterfaceAllocator*)s);
     }
-    internal static unsafe ulong RemoteInstanceAllocatorMaxSize(std.RemoteInstanceAllocator* A_0) {
+    internal static unsafe ulong RemoteInstanceAllocatorMaxSize(std.RemoteInstanceAllocator* _Al) {
         return 2305843009213693951ul;
     }
     internal static unsafe std.RemoteInstanceAllocator* RemoteInstanceVectorAllocGetAllocatorConst(std.RemoteInstanceVectorAlloc* s) {
@@ -890,7 +890,7 @@ internal partial class Module1 {
     /// This limit is the full unsigned range, wider than ConnectionLostVectorMaxSize's signed
     /// maximum for the same element type.
     /// </summary>
-    internal static unsafe ulong ConnectionLostAllocatorMaxSize(std.ConnectionLostAllocator* A_0) {
+    internal static unsafe ulong ConnectionLostAllocatorMaxSize(std.ConnectionLostAllocator* _Al) {
         return ~0ul;
     }
     internal static unsafe std.ConnectionLostAllocator* ConnectionLostVectorAllocGetAllocatorConst(std.ConnectionLostVectorAlloc* s) {
@@ -911,13 +911,13 @@ internal partial class Module1 {
         return (std.ConnectionLostAllocator*)s;
     }
     internal static unsafe void ManagerInterfaceDestroyRangeTagged(
-        CRemoteRunTimeManagerInterface** A_0, CRemoteRunTimeManagerInterface** A_1, std.ManagerInterfaceAllocator* A_2, std.OverloadTag A_3) {
+        CRemoteRunTimeManagerInterface** _First, CRemoteRunTimeManagerInterface** _Last, std.ManagerInterfaceAllocator* _Al, std.OverloadTag _Tag) {
         return;
     }
-    internal static unsafe void RemoteInstanceDestroyRangeTagged(CRemoteInstanceController** A_0, CRemoteInstanceController** A_1, std.RemoteInstanceAllocator* A_2, std.OverloadTag A_3) {
+    internal static unsafe void RemoteInstanceDestroyRangeTagged(CRemoteInstanceController** _First, CRemoteInstanceController** _Last, std.RemoteInstanceAllocator* _Al, std.OverloadTag _Tag) {
         return;
     }
-    internal static unsafe void ConnectionLostDestroyRangeTagged(SOnConnectionLostParameter* A_0, SOnConnectionLostParameter* A_1, std.ConnectionLostAllocator* A_2, std.OverloadTag A_3) {
+    internal static unsafe void ConnectionLostDestroyRangeTagged(SOnConnectionLostParameter* _First, SOnConnectionLostParameter* _Last, std.ConnectionLostAllocator* _Al, std.OverloadTag _Tag) {
         return;
     }
     /// <summary>
@@ -1062,7 +1062,7 @@ internal partial class Module1 {
     internal static unsafe void LocalInstanceOrphanAll(std.LocalInstanceVectorAlloc* s) {
         return;
     }
-    internal static unsafe void LocalInstanceOrphanRange(std.LocalInstanceVector* s, CLocalInstanceController** A_0, CLocalInstanceController** A_1) {
+    internal static unsafe void LocalInstanceOrphanRange(std.LocalInstanceVector* s, CLocalInstanceController** _First, CLocalInstanceController** _Last) {
         return;
     }
     internal static unsafe void LocalInstanceDestroy(std.LocalInstanceVector* s,
@@ -1079,7 +1079,7 @@ internal partial class Module1 {
         return (std.AutodiscoverAllocator*)s;
     }
     internal static unsafe void AutodiscoverOrphanRange(
-        std.AutodiscoverVector* s, SOnAutodiscoverParameter* A_0, SOnAutodiscoverParameter* A_1) {
+        std.AutodiscoverVector* s, SOnAutodiscoverParameter* _First, SOnAutodiscoverParameter* _Last) {
         return;
     }
     internal static unsafe SOnRemoteScanParameter** RemoteScanFirst(std.RemoteScanVectorAlloc* s) {
@@ -1091,7 +1091,7 @@ internal partial class Module1 {
     internal static unsafe std.RemoteScanAllocator* RemoteScanVectorAllocGetAllocator(std.RemoteScanVectorAlloc* s) {
         return (std.RemoteScanAllocator*)s;
     }
-    internal static unsafe void RemoteScanOrphanRange(std.RemoteScanVector* s, SOnRemoteScanParameter* A_0, SOnRemoteScanParameter* A_1) {
+    internal static unsafe void RemoteScanOrphanRange(std.RemoteScanVector* s, SOnRemoteScanParameter* _First, SOnRemoteScanParameter* _Last) {
         return;
     }
     internal static unsafe SOnStartProcessingParameter** StartProcessingFirst(std.StartProcessingVectorAlloc* s) {
@@ -1104,7 +1104,7 @@ internal partial class Module1 {
         return (std.StartProcessingAllocator*)s;
     }
     internal static unsafe void StartProcessingOrphanRange(
-        std.StartProcessingVector* s, SOnStartProcessingParameter* A_0, SOnStartProcessingParameter* A_1) {
+        std.StartProcessingVector* s, SOnStartProcessingParameter* _First, SOnStartProcessingParameter* _Last) {
         return;
     }
     internal static unsafe SOnRunTimeManagerLostParameter** RunTimeManagerLostFirst(std.RunTimeManagerLostVectorAlloc* s) {
@@ -1117,7 +1117,7 @@ internal partial class Module1 {
         return (std.RunTimeManagerLostAllocator*)s;
     }
     internal static unsafe void RunTimeManagerLostOrphanRange(std.RunTimeManagerLostVector* s,
-        SOnRunTimeManagerLostParameter* A_0, SOnRunTimeManagerLostParameter* A_1) {
+        SOnRunTimeManagerLostParameter* _First, SOnRunTimeManagerLostParameter* _Last) {
         return;
     }
     internal static unsafe SOnRuntimeConfigurationChangedParameter** RuntimeConfigurationChangedFirst(std.RuntimeConfigurationChangedVectorAlloc* s) {
@@ -1130,7 +1130,7 @@ internal partial class Module1 {
         return (std.RuntimeConfigurationChangedAllocator*)s;
     }
     internal static unsafe void RuntimeConfigurationChangedOrphanRange(std.RuntimeConfigurationChangedVector* s,
-        SOnRuntimeConfigurationChangedParameter* A_0, SOnRuntimeConfigurationChangedParameter* A_1) {
+        SOnRuntimeConfigurationChangedParameter* _First, SOnRuntimeConfigurationChangedParameter* _Last) {
         return;
     }
     internal static unsafe std.LocalInstanceVectorValue* LocalInstancePairGetSecond(std.LocalInstanceCompressedPair* s) {

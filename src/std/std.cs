@@ -25,7 +25,7 @@ namespace std
 	partial struct ach{}
 	partial struct acj{}
 	partial struct adi{}
-	partial struct ej{}
+	partial struct EmptyBase{}
 	partial struct em{}
 	partial struct OverloadTag{}
 	partial struct ManagerControllerIterator{}
