@@ -194,9 +194,9 @@ internal partial class Module1
             // Only the call that brings the shared count initializationCount to zero runs the module
             // destructors. The app-domain exit callbacks run on every qualifying unload, and they
             // run before the destructors.
-            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
+            bool callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
             RunAppDomainExitCallbacks();
-            if (_local_callModuleDestructors)
+            if (callModuleDestructors)
             {
                 RunModuleDestructors();
             }
@@ -213,9 +213,9 @@ internal partial class Module1
             // Same teardown order as DomainUnload, used when loading fails part way. A second
             // failure here is wrapped together with the original exception, so the first cause is
             // not lost.
-            bool _local_callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
+            bool callModuleDestructors = (System.Threading.Interlocked.Decrement(ref initializationCount) == 0);
             RunAppDomainExitCallbacks();
-            if (_local_callModuleDestructors)
+            if (callModuleDestructors)
             {
                 RunModuleDestructors();
             }
@@ -243,15 +243,13 @@ internal partial class Module1
         FreeErrorMessageHandle(((ErrorMessageHandle*)(self)));
     }
 
-    /// Return Type: void
-    ///self: CrtImplementationDetails.LanguageSupport*
     [System.Runtime.ConstrainedExecution.ReliabilityContractAttribute(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Security.SecurityCriticalAttribute()]
     internal static unsafe void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
-        bool _local_incrementedRefcount;
-        _local_incrementedRefcount = false;
+        bool incrementedRefcount;
+        incrementedRefcount = false;
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try 
         {
@@ -267,12 +265,12 @@ internal partial class Module1
             }
             finally {
                 System.Threading.Interlocked.Increment(ref initializationCount);
-                _local_incrementedRefcount = true;
+                incrementedRefcount = true;
             }
             InitializeModule(self);
         }
         catch (System.Exception nestedException) {
-            if (_local_incrementedRefcount)
+            if (incrementedRefcount)
             {
                 // Undo the reference taken above before rethrowing, so a failed load does not
                 // leave initializationCount one too high.
@@ -281,7 +279,7 @@ internal partial class Module1
             ThrowModuleLoadException(GetErrorMessage(((ErrorMessageHandle*)(self))), nestedException);
         }
         catch {
-            if (_local_incrementedRefcount)
+            if (incrementedRefcount)
             {
                 Cleanup(self, null);
             }
@@ -419,17 +417,17 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool TryEnterLock()
     {
-        bool _local_result;
-        _local_result = false;
+        bool result;
+        result = false;
         // Returns false without entering when no lock exists. Callers should release only when
         // this returned true.
         if (IsLockCreated())
         {
             EnterLock();
-            _local_result = true;
+            result = true;
         }
 
-        return _local_result;
+        return result;
     }
 
     [System.Security.SecurityCriticalAttribute()]
@@ -437,15 +435,15 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool TryExitLock()
     {
-        bool _local_result;
-        _local_result = false;
+        bool result;
+        result = false;
         if (IsLockCreated())
         {
             ExitLock();
-            _local_result = true;
+            result = true;
         }
 
-        return _local_result;
+        return result;
     }
 
     [System.Security.SecurityCriticalAttribute()]
